@@ -1,0 +1,40 @@
+/// <summary>
+/// These static events keep every subscriber reachable until it unsubscribes. With no subscribers,
+/// a raise does nothing.
+/// </summary>
+internal static class AppController
+{
+	internal static event FenriVo.Updater.dUpdateRequest UpdateRequested;
+
+	internal static event PopUpHandler PopUpRequested;
+
+	internal static event MinimiseSettingsHandler SettingsChanged;
+
+	internal static event StatusTextHandler LogMessage;
+
+	internal static void RaisePopUpRequested(string PopUpMessage, bool ShowEvenIfNOTMinimised)
+	{
+		// The local copy means an unsubscribe on another thread cannot null the delegate between
+		// the check and the call. The other raisers work the same way.
+		PopUpHandler handler = AppController.PopUpRequested;
+		handler?.Invoke(PopUpMessage, ShowEvenIfNOTMinimised);
+	}
+
+	internal static void RaiseLogMessage(string LogString)
+	{
+		StatusTextHandler handler = AppController.LogMessage;
+		handler?.Invoke(LogString);
+	}
+
+	internal static void RaiseUpdateRequested(bool ManualUpdateRequested)
+	{
+		FenriVo.Updater.dUpdateRequest handler = AppController.UpdateRequested;
+		handler?.Invoke(ManualUpdateRequested);
+	}
+
+	internal static void RaiseSettingsChanged(bool MinimiseToTray, bool MinimiseOnClose, bool MinimiseOnRun, bool RunAtStartup)
+	{
+		MinimiseSettingsHandler handler = AppController.SettingsChanged;
+		handler?.Invoke(MinimiseToTray, MinimiseOnClose, MinimiseOnRun, RunAtStartup);
+	}
+}

@@ -1,0 +1,18 @@
+using FenriVoKey.Unsafe;
+using System.Windows.Forms;
+using FenriVo.ProcessHandling;
+using FTF.Properties;
+
+namespace FTF
+{
+    public partial class FormBase : Form
+    {
+        /// <summary>
+        /// A blank base form with no taskbar entry.
+        /// </summary>
+        public FormBase()
+        {
+            InitializeComponent();
+        }
+    }
+}

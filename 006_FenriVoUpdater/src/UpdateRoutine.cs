@@ -1,0 +1,105 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using FenriVo.Messaging;
+using System.Windows.Forms;
+using System.Diagnostics;
+using System.IO;
+
+
+
+namespace FenriVo.Updater
+{
+    public delegate void dUpdateRequest(bool ManualUpdateRequested);
+
+    public class UpdateRoutine
+    {
+        private void HandleWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (!DoNotRestart && e.Result != null && UpdateManuallyRequested)
+            {
+                StaticMessages.ShortMessages.Info_OK((string)e.Result);
+            }
+
+            UpdateCompleted(DoNotRestart);
+        }
+
+        BackgroundWorker bw = new BackgroundWorker();
+        private bool UpdateManuallyRequested;
+        private bool DoNotRestart;
+
+        public UpdateRoutine()
+        {
+            bw.RunWorkerCompleted += new RunWorkerCompletedEventHandler(HandleWorkerCompleted);
+            bw.DoWork += new DoWorkEventHandler(HandleDoWork);
+        }
+
+        public bool UpdateBusy()
+        {
+            return bw.IsBusy;
+        }
+
+        public delegate void dUpdateComplete(bool ForceCloseForUpdate);
+
+        private dUpdateComplete UpdateCompleted;
+
+        public void CheckForUpdates(dUpdateComplete CheckComplete, bool ManualUpdateRequested)
+        {
+            UpdateCompleted = CheckComplete;
+            UpdateManuallyRequested = ManualUpdateRequested;
+
+            bw.RunWorkerAsync();
+        }
+
+        private void HandleDoWork(object sender, DoWorkEventArgs e)
+        {
+            ProductVersionInfo productVersionInfo;
+            string Arguments;
+
+            UpdaterManager updaterManager = new UpdaterManager();
+            string LocalFolderPath = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
+            LauncherXML LauncherXML = updaterManager.LoadLauncherXMLFile(System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath));
+
+            if (LauncherXML != null)
+            {
+                productVersionInfo = updaterManager.NewVersionOnWeb(LocalFolderPath);
+                Arguments = @"""" + LauncherXML.UpdateURL + @"""" + ' '
+                          + @"""" + LauncherXML.ProductName + @"""";
+
+            }
+            else
+            {
+                StaticMessages.ShortMessages.Error("Program problem", updaterManager.ErrorMessage1);
+                return;
+            }
+
+            if (productVersionInfo.NewVersionExists)
+            {
+                List<MessageLine> messageList = new List<MessageLine>();
+
+                string New_Features = "No new features in this update";
+                if (productVersionInfo.NewFeatures.Count != 0)
+                {
+                    New_Features = productVersionInfo.NewFeatures[0];
+                }
+
+                using (FormUpdate ffm = new FormUpdate(productVersionInfo.ReleaseNotes_Intro, New_Features))
+                {
+                    if (ffm.ShowDialog() == DialogResult.OK)
+                    {
+                        DoNotRestart = true;
+
+                        ProcessStartInfo startInfo = new ProcessStartInfo();
+                        startInfo.UseShellExecute = true;
+                        startInfo.FileName = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + @"\Updater.exe";
+                        startInfo.Arguments = Arguments;
+                        Process.Start(startInfo);
+                    }
+                }
+            }
+            else
+            {
+                e.Result = "There are no new updates";
+            }
+        }
+    }
+}
