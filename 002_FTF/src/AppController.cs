@@ -37,4 +37,15 @@ internal static class AppController
 		MinimiseSettingsHandler handler = AppController.SettingsChanged;
 		handler?.Invoke(MinimiseToTray, MinimiseOnClose, MinimiseOnRun, RunAtStartup);
 	}
+
+	/// <summary>
+	/// Shows the assembly's copyright, and its version too when WithVersion is set.
+	/// </summary>
+	internal static void ShowCopyright(bool WithVersion)
+	{
+		System.Reflection.Assembly assembly = typeof(AppController).Assembly;
+		object[] copyright = assembly.GetCustomAttributes(typeof(System.Reflection.AssemblyCopyrightAttribute), false);
+		string text = copyright.Length == 0 ? string.Empty : ((System.Reflection.AssemblyCopyrightAttribute)copyright[0]).Copyright;
+		FenriVo.Messaging.StaticMessages.ShortMessages.Info_OK(text, WithVersion ? assembly.GetName().Version.ToString() : string.Empty);
+	}
 }

@@ -481,4 +481,17 @@ using System.Globalization;
       }
       return PathName;
     }
+
+    /// <summary>
+    /// The rules are a feature of the paid edition: true when the licence allows them. When it
+    /// does not and ShowNotice is set, the user is told so.
+    /// </summary>
+    internal bool a(bool ShowNotice)
+    {
+      if (FenriVoKey.External.CLLicense.GonePro(FenriVoKey.Unsafe.eProduct.FileToFolder))
+        return true;
+      if (ShowNotice)
+        new FenriVoKey.External.CLLicense(FenriVoKey.Unsafe.eProduct.FileToFolder).ShowGoProNoGo("Transform rules");
+      return false;
+    }
   }

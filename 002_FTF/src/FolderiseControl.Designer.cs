@@ -1,5 +1,5 @@
 internal partial class FolderiseControl : BaseUserControl {
-    private FileOrganizer organizer;
+    private FTF.FileToFolder organizer;
 
     private bool lastLogState;
 
@@ -96,13 +96,13 @@ internal partial class FolderiseControl : BaseUserControl {
     private System.Windows.Forms.PictureBox picExtensionsEditor;
 
     internal FolderiseControl() {
-        this.organizer = new FileOrganizer();
+        this.organizer = new FTF.FileToFolder();
 
         this.InitializeComponent();
 
         this.ApplySettings();
 
-        global::SettingsNotifier.a += new SettingsChangedHandler(this.ApplySettings);
+        global::FenriVo.CommonClasses.CommonClassesAppAction.ThemeChanged += new FTF.dTheme(this.ApplySettings);
 
         this.LoadSettings();
     }
@@ -111,63 +111,63 @@ internal partial class FolderiseControl : BaseUserControl {
         if (disposing && (this.components != null)) {
             this.components.Dispose();
         }
-        global::SettingsNotifier.a -= new SettingsChangedHandler(this.ApplySettings);
+        global::FenriVo.CommonClasses.CommonClassesAppAction.ThemeChanged -= new FTF.dTheme(this.ApplySettings);
         base.Dispose(disposing);
     }
 
     private void LoadFilterModes() {
-        this.rbModeDefault.Checked = this.filterSource.a_;
-        this.rbModeAlt1.Checked = this.filterSource.b_;
-        this.rbModeAlt2.Checked = this.filterSource.c_;
-        this.rbModeAlt3.Checked = this.filterSource.e;
-        this.picExtensionsEditor.Visible = (!this.filterSource.j || !this.filterSource.f);
+        this.rbModeDefault.Checked = this.filterSource.FolderNone;
+        this.rbModeAlt1.Checked = this.filterSource.FolderUpper;
+        this.rbModeAlt2.Checked = this.filterSource.FolderLower;
+        this.rbModeAlt3.Checked = this.filterSource.FolderTitle;
+        this.picExtensionsEditor.Visible = (!this.filterSource.FileNameNone || !this.filterSource.PathNone);
     }
 
     private void LoadSettings() {
         this.filterSource = new FilterSource(global::StartupMode.Disabled);
-        this.txtFolderiseFilter.Text = FTF.Properties.Settings.b.FileFilter_Folderise;
-        this.txtUnfolderiseFilter.Text = FTF.Properties.Settings.b.FileFilter_UnFolderise;
-        this.txtFolderPath.Text = FTF.Properties.Settings.b.LastFolderPath.Trim();
-        this.cbSubfolders.Checked = FTF.Properties.Settings.b.Folderise_IncludeSubFolders;
-        this.cbAllowRefolderisation.Checked = FTF.Properties.Settings.b.Folderise_AllowRefolderise;
-        this.cbMakeFoldersWithoutMovingFiles.Checked = FTF.Properties.Settings.b.Folderise_MakeFoldersWithoutMovingFiles;
+        this.txtFolderiseFilter.Text = FTF.Properties.Settings.Default.FileFilter_Folderise;
+        this.txtUnfolderiseFilter.Text = FTF.Properties.Settings.Default.FileFilter_UnFolderise;
+        this.txtFolderPath.Text = FTF.Properties.Settings.Default.LastFolderPath.Trim();
+        this.cbSubfolders.Checked = FTF.Properties.Settings.Default.Folderise_IncludeSubFolders;
+        this.cbAllowRefolderisation.Checked = FTF.Properties.Settings.Default.Folderise_AllowRefolderise;
+        this.cbMakeFoldersWithoutMovingFiles.Checked = FTF.Properties.Settings.Default.Folderise_MakeFoldersWithoutMovingFiles;
         this.LoadFilterModes();
-        this.cbSubfoldersUnfolderise.Checked = FTF.Properties.Settings.b.Unfolderise_IncludeSubFolders_ForApp;
-        this.cbDeleteFolder.Checked = FTF.Properties.Settings.b.Unfolderise_DeleteFolder_ForApp;
-        this.cbDeleteAllEmptyFolders.Checked = FTF.Properties.Settings.b.Unfolderise_DeleteAllEmptyFolders_ForApp;
+        this.cbSubfoldersUnfolderise.Checked = FTF.Properties.Settings.Default.Unfolderise_IncludeSubFolders_ForApp;
+        this.cbDeleteFolder.Checked = FTF.Properties.Settings.Default.Unfolderise_DeleteFolder_ForApp;
+        this.cbDeleteAllEmptyFolders.Checked = FTF.Properties.Settings.Default.Unfolderise_DeleteAllEmptyFolders_ForApp;
     }
 
     internal void SaveSettings() {
-        FTF.Properties.Settings.b.Folderise_IncludeSubFolders = this.cbSubfolders.Checked;
-        FTF.Properties.Settings.b.Folderise_AllowRefolderise = this.cbAllowRefolderisation.Checked;
-        FTF.Properties.Settings.b.Folderise_MakeFoldersWithoutMovingFiles = this.cbMakeFoldersWithoutMovingFiles.Checked;
-        FTF.Properties.Settings.b.Unfolderise_IncludeSubFolders_ForApp = this.cbSubfoldersUnfolderise.Checked;
-        FTF.Properties.Settings.b.Unfolderise_DeleteFolder_ForApp = this.cbDeleteFolder.Checked;
-        FTF.Properties.Settings.b.Unfolderise_DeleteAllEmptyFolders_ForApp = this.cbDeleteAllEmptyFolders.Checked;
-        FTF.Properties.Settings.b.Save();
+        FTF.Properties.Settings.Default.Folderise_IncludeSubFolders = this.cbSubfolders.Checked;
+        FTF.Properties.Settings.Default.Folderise_AllowRefolderise = this.cbAllowRefolderisation.Checked;
+        FTF.Properties.Settings.Default.Folderise_MakeFoldersWithoutMovingFiles = this.cbMakeFoldersWithoutMovingFiles.Checked;
+        FTF.Properties.Settings.Default.Unfolderise_IncludeSubFolders_ForApp = this.cbSubfoldersUnfolderise.Checked;
+        FTF.Properties.Settings.Default.Unfolderise_DeleteFolder_ForApp = this.cbDeleteFolder.Checked;
+        FTF.Properties.Settings.Default.Unfolderise_DeleteAllEmptyFolders_ForApp = this.cbDeleteAllEmptyFolders.Checked;
+        FTF.Properties.Settings.Default.Save();
     }
 
     internal void RunFolderise(bool PreviewMode, bool cbMakeFoldersWithoutMovingFiles, bool cbAllowRefolderisation, bool cbSubfolders, string SearchPathStart) {
         if (this.IsValidFolderPath(this.txtFolderPath.Text.Trim())) {
             if (PreviewMode) {
                 this.SearchFolderise(this.txtFolderPath.Text, PreviewMode);
-            } else if (this.organizer.LogRefolderStart(true, cbMakeFoldersWithoutMovingFiles, cbAllowRefolderisation, cbSubfolders, SearchPathStart)) {
-                this.organizer.Log.g(global::ResourceStrings.a(22454));
+            } else if (this.organizer.StartLog_Folderise(true, cbMakeFoldersWithoutMovingFiles, cbAllowRefolderisation, cbSubfolders, SearchPathStart)) {
+                this.organizer.FTFLog.WriteStdInfo(global::ResourceStrings.a(22454));
                 this.SearchFolderise(this.txtFolderPath.Text, PreviewMode);
-                this.organizer.Log.g(global::ResourceStrings.a(22445));
-                this.lastLogState = this.organizer.Log.d;
-                this.organizer.ReleaseLog();
+                this.organizer.FTFLog.WriteStdInfo(global::ResourceStrings.a(22445));
+                this.lastLogState = this.organizer.FTFLog.ErrorWritten;
+                this.organizer.EndLog();
                 this.RemoveCheckedItems();
             }
         }
     }
 
     private void SearchFolderise(string searchpath, bool preview) {
-        this.organizer.ProcessFolder(searchpath, this.txtFolderiseFilter.Text, this.cbSubfolders.Checked, preview, this.clbFiles, this.cbAllowRefolderisation.Checked, global::StartupMode.Disabled);
+        this.organizer.GetFileListAndFolderise(searchpath, this.txtFolderiseFilter.Text, this.cbSubfolders.Checked, preview, this.clbFiles, this.cbAllowRefolderisation.Checked);
     }
 
     private void SearchUnfolderise(string searchpath, bool preview) {
-        this.organizer.ProcessFolderWithCleanup(searchpath, this.txtFolderiseFilter.Text, this.cbSubfoldersUnfolderise.Checked, this.cbDeleteAllEmptyFolders.Checked, this.cbDeleteFolder.Checked, preview, this.clbFiles);
+        this.organizer.GetFileListAndUnFolderise(searchpath, this.txtUnfolderiseFilter.Text, this.cbSubfoldersUnfolderise.Checked, this.cbDeleteAllEmptyFolders.Checked, this.cbDeleteFolder.Checked, preview, this.clbFiles);
     }
 
     private void RemoveCheckedItems() {
@@ -179,8 +179,8 @@ internal partial class FolderiseControl : BaseUserControl {
     }
 
     private void SaveLastFolderPath(string path) {
-        FTF.Properties.Settings.b.LastFolderPath = path;
-        FTF.Properties.Settings.b.Save();
+        FTF.Properties.Settings.Default.LastFolderPath = path;
+        FTF.Properties.Settings.Default.Save();
     }
 
     private void FolderPath_Leave(object sender, System.EventArgs e) {
@@ -287,13 +287,13 @@ internal partial class FolderiseControl : BaseUserControl {
     }
 
     private void FolderiseFilter_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e) {
-        FTF.Properties.Settings.b.FileFilter_Folderise = this.txtFolderiseFilter.Text;
-        FTF.Properties.Settings.b.Save();
+        FTF.Properties.Settings.Default.FileFilter_Folderise = this.txtFolderiseFilter.Text;
+        FTF.Properties.Settings.Default.Save();
     }
 
     private void UnfolderiseFilter_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e) {
-        FTF.Properties.Settings.b.FileFilter_UnFolderise = this.txtUnfolderiseFilter.Text;
-        FTF.Properties.Settings.b.Save();
+        FTF.Properties.Settings.Default.FileFilter_UnFolderise = this.txtUnfolderiseFilter.Text;
+        FTF.Properties.Settings.Default.Save();
     }
 
     private void Mode_Click(object sender, System.EventArgs e) {
@@ -305,10 +305,10 @@ internal partial class FolderiseControl : BaseUserControl {
         if (!this.filterSource.a(true)) {
             this.rbModeDefault.Checked = true;
         }
-        this.filterSource.a_ = this.rbModeDefault.Checked;
-        this.filterSource.b_ = this.rbModeAlt1.Checked;
-        this.filterSource.c_ = this.rbModeAlt2.Checked;
-        this.filterSource.e = this.rbModeAlt3.Checked;
+        this.filterSource.FolderNone = this.rbModeDefault.Checked;
+        this.filterSource.FolderUpper = this.rbModeAlt1.Checked;
+        this.filterSource.FolderLower = this.rbModeAlt2.Checked;
+        this.filterSource.FolderTitle = this.rbModeAlt3.Checked;
     }
 
     void InitializeComponent() {

@@ -69,7 +69,7 @@ partial class OptionsPanel
         {
             components.Dispose();
         }
-        SettingsNotifier.OptionConfigChanged -= new SettingsChangedHandler(SettingsNotifier_OptionConfigChanged);
+        FenriVo.CommonClasses.CommonClassesAppAction.ThemeChanged -= new FTF.dTheme(SettingsNotifier_OptionConfigChanged);
         base.Dispose(disposing);
     }
 

@@ -15,7 +15,7 @@ partial class OptionsPanel : BaseUserControl
         RemoveTabAndBorder();
 
         // Add any initialization after the InitializeComponent() call
-        SettingsNotifier.OptionConfigChanged += new SettingsChangedHandler(SettingsNotifier_OptionConfigChanged);
+        FenriVo.CommonClasses.CommonClassesAppAction.ThemeChanged += new FTF.dTheme(SettingsNotifier_OptionConfigChanged);
     }
 
     internal void LoadSettings()
@@ -147,7 +147,7 @@ partial class OptionsPanel : BaseUserControl
 
     private void btCheckForUpdates_Click(object sender, EventArgs e)
     {
-        AppController.CheckForUpdates(true);
+        FTF.AppAction.CheckForUpdates(true);
     }
 
     private void btAdvancedOptions_Click(object sender, EventArgs e)
@@ -164,6 +164,73 @@ partial class OptionsPanel : BaseUserControl
     {
         // This also fires when LoadSettings sets the index from the saved theme, so the theme is
         // applied on load as well as on user change.
-        SettingsNotifier.applySettings(themeComboBox.SelectedIndex);
+        FenriVo.CommonClasses.CommonClassesAppAction.ChangeTheme(themeComboBox.SelectedIndex);
+    }
+
+    /// <summary>
+    /// Shows the tab headers as flat buttons instead of tabs with a border; every page stays
+    /// reachable through them.
+    /// </summary>
+    private void RemoveTabAndBorder()
+    {
+        tabControl.Appearance = TabAppearance.FlatButtons;
+    }
+
+    private void SettingsNotifier_OptionConfigChanged()
+    {
+        tabGeneral.BackColor = tabUnfolderise.BackColor = tabProxy.BackColor = FenriVo.Theme.LHSTheme.UCBackground;
+    }
+
+    /// <summary>
+    /// Saves the proxy unless it is enabled without a scheme or a server; the validators then leave
+    /// their message on the save button.
+    /// </summary>
+    private void SaveProxySettings()
+    {
+        if (!(ValidateProxyScheme() && ValidateProxyServer()))
+        {
+            return;
+        }
+
+        FenriVo.Updater.WebProxyDetails webProxyDetails = new FenriVo.Updater.WebProxyDetails();
+        webProxyDetails.Enabled = cboUseProxy.Checked;
+        webProxyDetails.uri = webProxyDetails.CombinePartsIntoUri(txtProxyScheme.Text.Trim(), txtProxyServer.Text.Trim(), txtProxyPort.Text.Trim());
+        updaterManager.SaveProxySettings(webProxyDetails);
+    }
+
+    private void btProxyReset_Click(object sender, EventArgs e)
+    {
+        cboUseProxy.Checked = false;
+        txtProxyScheme.Text = txtProxyServer.Text = txtProxyPort.Text = "";
+        errorProvider.SetError(btAdvancedOptions, "");
+        ProxyToolstrip(false);
+        SaveProxySettings();
+    }
+
+    private void cboChangeAppearance_Click(object sender, EventArgs e)
+    {
+        // Moves to the next theme; the index change applies it.
+        themeComboBox.SelectedIndex = (themeComboBox.SelectedIndex + 1) % themeComboBox.Items.Count;
+    }
+
+    private void bPaypal_Click(object sender, EventArgs e)
+    {
+        new FenriVoKey.External.AppClasses.AppUI(FenriVoKey.Unsafe.eProduct.FileToFolder, null, null).labelGoPro_Click(sender, e);
+    }
+
+    /// <summary>
+    /// Writes the page's Unfolderise options, theme and update choice back; the proxy is saved by
+    /// its own button.
+    /// </summary>
+    internal bool SaveAllButProxy()
+    {
+        FTF.Properties.Settings.Default.Unfolderise_IncludeSubFolders_cm = chkIncludeSubFolders.Checked;
+        FTF.Properties.Settings.Default.Unfolderise_DeleteFolder_cm = chkDeleteParentFolder.Checked;
+        FTF.Properties.Settings.Default.Unfolderise_DeleteAllEmptyFolders_cm = chkDeleteEmptyFolders.Checked;
+        FTF.Properties.Settings.Default.FileFilter_UnFolderise_cm = txtFileTypeToFilter.Text;
+        FTF.Properties.Settings.Default.Theme = themeComboBox.SelectedIndex;
+        FTF.Properties.Settings.Default.CheckForUpdates = checkforUpdates.Checked;
+        FTF.Properties.Settings.Default.Save();
+        return true;
     }
 }

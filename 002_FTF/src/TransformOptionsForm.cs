@@ -63,24 +63,24 @@ internal class TransformOptionsForm : BaseUserControl {
 		// If rules.a(false) is false, the "Default" choice is set on for the clear, v1 and v2
 		// groups; the other flags are left as they are.
 		if (!transformRules.a(false)) {
-			transformRules.a_ = transformRules.j = transformRules.f = true;
+			transformRules.FolderNone = transformRules.FileNameNone = transformRules.PathNone = true;
 		}
 		this.RefreshOptions();
 	}
 
 	private void RefreshOptions() {
-		this.clearNoneRadio.Checked = rules.a_;
-		this.clearMoveAllBackRadio.Checked = rules.b_;
-		this.clearAllDirsUpRadio.Checked = rules.c_;
-		this.clearDirUpRadio.Checked = rules.e;
-		this.v2NoneRadio.Checked = rules.f;
-		this.v2MoveAllBackRadio.Checked = rules.g;
-		this.v2AllDirsUpRadio.Checked = rules.h;
-		this.v2DirUpRadio.Checked = rules.i;
-		this.v1NoneRadio.Checked = rules.j;
-		this.v1MoveAllBackRadio.Checked = rules.k;
-		this.v1AllDirsUpRadio.Checked = rules.l;
-		this.v1DirUpRadio.Checked = rules.m;
+		this.clearNoneRadio.Checked = rules.FolderNone;
+		this.clearMoveAllBackRadio.Checked = rules.FolderUpper;
+		this.clearAllDirsUpRadio.Checked = rules.FolderLower;
+		this.clearDirUpRadio.Checked = rules.FolderTitle;
+		this.v2NoneRadio.Checked = rules.PathNone;
+		this.v2MoveAllBackRadio.Checked = rules.PathUpper;
+		this.v2AllDirsUpRadio.Checked = rules.PathLower;
+		this.v2DirUpRadio.Checked = rules.PathTitle;
+		this.v1NoneRadio.Checked = rules.FileNameNone;
+		this.v1MoveAllBackRadio.Checked = rules.FileNameUpper;
+		this.v1AllDirsUpRadio.Checked = rules.FileNameLower;
+		this.v1DirUpRadio.Checked = rules.FileNameTitle;
 	}
 
 	/// <summary>
@@ -96,10 +96,10 @@ internal class TransformOptionsForm : BaseUserControl {
 		}
 		// Each rule flag copies one radio button, so exactly one of the four flags in this group
 		// ends up true.
-		this.rules.a_ = this.clearNoneRadio.Checked;
-		this.rules.b_ = this.clearMoveAllBackRadio.Checked;
-		this.rules.c_ = this.clearAllDirsUpRadio.Checked;
-		this.rules.e = this.clearDirUpRadio.Checked;
+		this.rules.FolderNone = this.clearNoneRadio.Checked;
+		this.rules.FolderUpper = this.clearMoveAllBackRadio.Checked;
+		this.rules.FolderLower = this.clearAllDirsUpRadio.Checked;
+		this.rules.FolderTitle = this.clearDirUpRadio.Checked;
 		// Redrawing from the rules lets a forced reset, or values the rules object changed, show
 		// up on screen.
 		this.RefreshOptions();
@@ -110,10 +110,10 @@ internal class TransformOptionsForm : BaseUserControl {
 		if (!this.rules.a(true)) {
 			this.v1NoneRadio.Checked = true;
 		}
-		this.rules.j = this.v1NoneRadio.Checked;
-		this.rules.k = this.v1MoveAllBackRadio.Checked;
-		this.rules.l = this.v1AllDirsUpRadio.Checked;
-		this.rules.m = this.v1DirUpRadio.Checked;
+		this.rules.FileNameNone = this.v1NoneRadio.Checked;
+		this.rules.FileNameUpper = this.v1MoveAllBackRadio.Checked;
+		this.rules.FileNameLower = this.v1AllDirsUpRadio.Checked;
+		this.rules.FileNameTitle = this.v1DirUpRadio.Checked;
 		this.RefreshOptions();
 	}
 
@@ -122,10 +122,10 @@ internal class TransformOptionsForm : BaseUserControl {
 		if (!this.rules.a(true)) {
 			this.v2NoneRadio.Checked = true;
 		}
-		this.rules.f = this.v2NoneRadio.Checked;
-		this.rules.g = this.v2MoveAllBackRadio.Checked;
-		this.rules.h = this.v2AllDirsUpRadio.Checked;
-		this.rules.i = this.v2DirUpRadio.Checked;
+		this.rules.PathNone = this.v2NoneRadio.Checked;
+		this.rules.PathUpper = this.v2MoveAllBackRadio.Checked;
+		this.rules.PathLower = this.v2AllDirsUpRadio.Checked;
+		this.rules.PathTitle = this.v2DirUpRadio.Checked;
 		this.RefreshOptions();
 	}
 

@@ -51,12 +51,9 @@ partial class AboutPanel : BaseUserControl
 		{
 			components.Dispose();
 		}
-		// This call is outside the disposing check, so it also runs on the finalizer path, and it
-		// runs on every call to Dispose.
-		ownedResource.Dispose();
 		// Detaching the handler keeps the static notifier from holding this control alive after
 		// disposal and from calling into a disposed control.
-		SettingsNotifier.SettingsChanged -= new SettingsChangedHandler(this.OnSettingsChanged);
+		FenriVo.CommonClasses.CommonClassesAppAction.ThemeChanged -= new FTF.dTheme(this.OnSettingsChanged);
 		base.Dispose(disposing);
 	}
 

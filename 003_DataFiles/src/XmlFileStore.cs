@@ -4,7 +4,7 @@ using System.IO;
 using System.Xml.Serialization;
 using System.Threading;
 using FenriVo.DataFiles;
-using FenriVo.Messaging.StaticMessages;
+using static FenriVo.Messaging.StaticMessages;
 
 /// <summary>
 /// Reads and writes the whole row list as one XML document at FilePath.

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using FenriVo.ExtensionMethods;
 using System.Windows.Forms;
 namespace FenriVo.Messaging
 {

@@ -9,12 +9,14 @@ using System.IO;
 
 namespace FenriVo.Updater
 {
-    public delegate void dUpdateRequest(bool ManualUpdateRequested);
-
     public class UpdateRoutine
     {
         private void HandleWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (!DoNotRestart && e.Result != null)
+            {
+                UpdateProgress?.Invoke(ProductName + ": " + (string)e.Result);
+            }
             if (!DoNotRestart && e.Result != null && UpdateManuallyRequested)
             {
                 StaticMessages.ShortMessages.Info_OK((string)e.Result);
@@ -26,6 +28,18 @@ namespace FenriVo.Updater
         BackgroundWorker bw = new BackgroundWorker();
         private bool UpdateManuallyRequested;
         private bool DoNotRestart;
+
+        /// <summary>
+        /// Reports the check's progress and outcome as text.
+        /// </summary>
+        public event dUpdateProgress UpdateProgress;
+
+        private readonly string ProductName;
+
+        public UpdateRoutine(string ProductName) : this()
+        {
+            this.ProductName = ProductName;
+        }
 
         public UpdateRoutine()
         {
@@ -46,6 +60,7 @@ namespace FenriVo.Updater
         {
             UpdateCompleted = CheckComplete;
             UpdateManuallyRequested = ManualUpdateRequested;
+            UpdateProgress?.Invoke("Checking for updates to " + ProductName);
 
             bw.RunWorkerAsync();
         }

@@ -17,8 +17,6 @@ namespace FenriVo.Updater
     // creat XML file to describe all the current build returning versions
     // Or you can take the content of this class and implement your own situation - UpdateRoutine uses this class to do updates
 
-    public enum FileStreamInteruptType { Continue, Skip, Cancel };
-
     public class UpdaterManager
     {
 

@@ -25,22 +25,4 @@ namespace FenriVo.Updater
         }
 
     }
-
-    public class WebProxyDetailsForXML
-    {
-        public bool Enabled;
-        public string Type = string.Empty;
-        public string Host = string.Empty;
-        public string Port = string.Empty;
-
-        public WebProxyDetails webProxyDetails()
-        {
-            WebProxyDetails details = new WebProxyDetails();
-            details.Enabled = this.Enabled;
-            details.uri = details.CombinePartsIntoUri(this.Type, this.Host, this.Port);
-            return details;
-        }
-
-    }
-
 }

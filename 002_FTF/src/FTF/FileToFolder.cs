@@ -69,11 +69,11 @@ namespace FTF
 
             String SearchPath = Path;
 
-            Boolean DeleteOldFolderAfterFileMove = Settings.Default.Unfolderise_DeleteFolder;
+            Boolean DeleteOldFolderAfterFileMove = Settings.Default.Unfolderise_DeleteFolder_cm;
             GetFileListAndUnFolderise(Searchpath: SearchPath, 
-                Filter: Settings.Default.Unfolderise_UseFilter ? Settings.Default.FileFilter : "*.*",
-                IncludeSubFolders: Settings.Default.Unfolderise_IncludeSubFolders,
-                DelAllFolders: Settings.Default.Unfolderise_DeleteAllEmptyFolders,
+                Filter: Settings.Default.Unfolderise_UseFilter ? Settings.Default.FileFilter_UnFolderise_cm : "*.*",
+                IncludeSubFolders: Settings.Default.Unfolderise_IncludeSubFolders_cm,
+                DelAllFolders: Settings.Default.Unfolderise_DeleteAllEmptyFolders_cm,
                 DeleteOldFolderAfterFileMove: DeleteOldFolderAfterFileMove, Preview: false, checkedListBox: null);
         }
 

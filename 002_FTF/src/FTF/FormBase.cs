@@ -1,6 +1,5 @@
 using FenriVoKey.Unsafe;
 using System.Windows.Forms;
-using FenriVo.ProcessHandling;
 using FTF.Properties;
 
 namespace FTF

@@ -28,9 +28,9 @@ namespace FTF
    
         private UpdateRoutine updateRoutine = new UpdateRoutine("Folder To File");
         private Queue<string> messageQueue = new Queue<string>();
-        private UCHome ucHome;
-        private UCSettings ucSettings;
-        private UCAbout ucAbout;
+        private FolderiseControl ucHome;
+        private OptionsPanel ucSettings;
+        private AboutPanel ucAbout;
         private bool b_settings_changed;
         private bool isUpdating;
         private System.ComponentModel.IContainer components;
@@ -294,9 +294,9 @@ namespace FTF
             updateRoutine.UpdateProgress += new dUpdateProgress(UpdateRoutine_UpdateProgress);
 
 
-            ucHome = new UCHome();
-            ucSettings = new UCSettings();
-            ucAbout = new UCAbout();
+            ucHome = new FolderiseControl();
+            ucSettings = new OptionsPanel();
+            ucAbout = new AboutPanel();
             // ShowHome runs before the warning dialog so the home page is in place behind it.
             ShowHome();
 
@@ -406,13 +406,13 @@ namespace FTF
         private void ApplyTheme()
         {
             panelMain.BackColor = LHSTheme.MainScreenBackground;
-            panelContainer.BackColor = LHSTheme.UCPanel;
+            panelContainer.BackColor = LHSTheme.UCBackground;
             panelOuterBorder.BackColor = LHSTheme.MainScreenOuterBorderBackground;
 
             panelHeader.BackgroundImage = LHSTheme.HeaderBackgroundImage;
             // panelContainer is set twice with the same value; only the settings button gets the
             // menu background here.
-            panelContainer.BackColor = LHSTheme.UCPanel;
+            panelContainer.BackColor = LHSTheme.UCBackground;
             panelSettings.BackgroundImage = LHSTheme.MenuButtonBackground;
 
         }
@@ -562,7 +562,7 @@ namespace FTF
             panelUC.Controls.Add(ucAbout);
             ucAbout.BringToFront();
 
-            ucAbout.UpdateUI();
+            ucAbout.UpdateVersionLabel();
             return true;
         }
         private void ExitLinkLabel_Click(object sender, EventArgs e)
