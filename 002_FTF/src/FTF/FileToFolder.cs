@@ -640,7 +640,8 @@ namespace FTF
 
         /// <summary>
         /// Here the target folder has the same name as the file, for example C:\a\readme becoming
-        /// C:\a\readme\readme. CreateDirectory fails while the file occupies that name.
+        /// C:\a\readme\readme. The file occupies that name, so the folder is made under a temporary
+        /// name and renamed once the file has moved into it.
         /// </summary>
         Boolean Folderise_File_MoveToFolderWithNoDotAndExtension(string directoryName, string FileToBeFolderedFileName, string FullFilename,
                                                                     Boolean folderisedStatus)
@@ -653,6 +654,8 @@ namespace FTF
                 }
 
                 // Make the new Folder containing the file
+                String FoldToDirectory = directoryName;
+                directoryName = directoryName.TrimEnd(Path.DirectorySeparatorChar) + "_temp";
                 String newFileName = directoryName + @"\" + FileToBeFolderedFileName;
                 if (Globals.StartupFlag == FenriVo.AppAdminSetup.StartupFlags.RegisteredForBatOnly)
                 {
@@ -689,6 +692,7 @@ namespace FTF
                     }
 
                 }
+                Alphaleonis.Win32.Filesystem.Directory.Move(directoryName, FoldToDirectory);
 
 
                 return true;
