@@ -33,9 +33,9 @@ namespace FTF
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 40, FlowDirection = FlowDirection.RightToLeft, Padding = new Padding(6) };
             Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
             Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
-            ok.Click += delegate
+            FormClosed += delegate
             {
-                if (hideWarning.Checked)
+                if (DialogResult == DialogResult.OK && hideWarning.Checked)
                 {
                     Settings.Default.HideSystemDamageWarning = true;
                     Settings.Default.Save();
