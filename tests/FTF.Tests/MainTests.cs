@@ -16,6 +16,7 @@ namespace FTF.Tests
         private static Main Start(params string[] args)
         {
             Main main = new Main();
+            main.Handle.ToString();
             string[] commandLine = new string[args.Length + 1];
             commandLine[0] = typeof(Main).Assembly.Location;
             args.CopyTo(commandLine, 1);
@@ -41,6 +42,22 @@ namespace FTF.Tests
                 Assert.IsType<AboutPanel>(pages.Controls[0]);
                 main.Get<Label>("labelHome").Call("OnClick", EventArgs.Empty);
                 Assert.IsType<FolderiseControl>(pages.Controls[0]);
+                main.Get<Timer>("timerUpdateCheck").Enabled = false;
+                main.Get<Timer>("timerStartup").Enabled = false;
+            }
+        }
+
+        [Fact]
+        public void Tray_mode_starts_minimised_out_of_the_taskbar_and_checks_for_updates()
+        {
+            Settings.Default.HideSystemDamageWarning = true;
+            using (Main main = Start(((int)StartupFlags.TASKBARTRAY_CMD).ToString()))
+            {
+                for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+
+                Assert.Equal(FormWindowState.Minimized, main.WindowState);
+                Assert.False(main.ShowInTaskbar);
+                Assert.True(main.Get<Timer>("timerUpdateCheck").Enabled);
                 main.Get<Timer>("timerUpdateCheck").Enabled = false;
                 main.Get<Timer>("timerStartup").Enabled = false;
             }

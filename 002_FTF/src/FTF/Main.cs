@@ -328,11 +328,14 @@ namespace FTF
 
 
             // Tray launch hides the window after the UI is built; the update timer later closes
-            // it.
+            // it. It waits until Load has finished: Mono hangs when the handle is recreated in Load.
             if (Globals.StartupFlag == StartupFlags.TASKBARTRAY_CMD)
             {
-                this.WindowState = FormWindowState.Minimized;
-                this.ShowInTaskbar = false;
+                BeginInvoke((MethodInvoker)delegate
+                {
+                    this.WindowState = FormWindowState.Minimized;
+                    this.ShowInTaskbar = false;
+                });
             }
         }
 
