@@ -44,7 +44,15 @@ namespace FTF.Tests
                 Assert.IsType<FolderiseControl>(pages.Controls[0]);
                 main.Get<Timer>("timerUpdateCheck").Enabled = false;
                 main.Get<Timer>("timerStartup").Enabled = false;
+
+                main.Get<Label>("labelSettings").Call("OnClick", EventArgs.Empty);
+                main.Get<OptionsPanel>("ucSettings").Get<ComboBox>("themeComboBox").SelectedIndex = 1;
+                main.Get<Label>("labelExit").Call("OnClick", EventArgs.Empty);
+                Assert.Equal(1, Settings.Default.Theme);
+                Assert.Equal(FenriVo.Theme.LHSTheme.MainScreenBackground, main.Get<Panel>("panelMain").BackColor);
             }
+            Settings.Default.Theme = 0;
+            Settings.Default.Save();
         }
 
         [Fact]

@@ -245,6 +245,16 @@ namespace FTF.Tests
                 Assert.Equal(new string('z', 5000), File.ReadAllText(Path.Combine(remote.Path, "FTF.zip")));
                 Assert.Equal("<v/>", File.ReadAllText(Path.Combine(remote.Path, "Version.xml")));
                 Assert.True(updates >= 4);
+
+                manager = new UpdaterManager();
+                manager.UploadProgressUpdate += (out FileStreamInteruptType instruction) => instruction = FileStreamInteruptType.Cancel;
+                using (TempFolder cancelled = new TempFolder())
+                using (FtpServer second = new FtpServer(cancelled.Path))
+                {
+                    manager.UploadFilesToWebsite(local.Path, second.Url, "anonymous", "ftf@example.invalid");
+                    Assert.True(Directory.GetFiles(cancelled.Path).Length <= 1);
+                    Assert.False(File.Exists(Path.Combine(cancelled.Path, "FTF.zip")) && new FileInfo(Path.Combine(cancelled.Path, "FTF.zip")).Length == 5000);
+                }
             }
         }
     }
