@@ -1,5 +1,3 @@
-using System.Reflection;
-
 /// <summary>
 /// The About page.
 /// </summary>
