@@ -35,12 +35,12 @@ internal class ConfirmationDialog : Form
     }
 
     /// <summary>
-    /// Enter confirms; Escape dismisses while the dismiss button is shown.
+    /// Enter confirms; Escape dismisses, unless the dialog has chosen its own cancel button.
     /// </summary>
     protected void ConfigureButtons()
     {
         AcceptButton = ConfirmButton;
-        if (DismissButton.Visible)
+        if (CancelButton == null)
         {
             CancelButton = DismissButton;
         }
