@@ -40,6 +40,38 @@ namespace FTF.Tests
         }
 
         [Fact]
+        public void Folderise_context_menu_moves_a_file_into_its_folder_that_already_exists()
+        {
+            Globals.StartupFlag = StartupFlags.FILE_TO_FOLDER_CONTEXT;
+            using (TempFolder dir = new TempFolder())
+            using (Dialogs dialogs = new Dialogs())
+            {
+                dir.File("report/notes.txt");
+                new FileToFolder().Folderise_ContextMenu(dir.File("report.txt"));
+                new FileToFolder().Folderise_ContextMenu(dir.File("report.doc"));
+
+                Assert.Empty(dialogs.Shown);
+                Assert.True(dir.Has("report/report.txt") && dir.Has("report/report.doc") && dir.Has("report/notes.txt"));
+                Assert.False(dir.Has("report_temp"));
+            }
+        }
+
+        [Fact]
+        public void Window_search_of_a_missing_folder_with_subfolders_reports_the_error_and_goes_on()
+        {
+            Globals.StartupFlag = StartupFlags.STANDARD_LAUNCH;
+            using (TempFolder dir = new TempFolder())
+            using (Dialogs dialogs = new Dialogs())
+            using (CheckedListBox list = new CheckedListBox())
+            {
+                new FileToFolder().GetFileListAndFolderise(Path.Combine(dir.Path, "missing"), "*.txt", true, true, list, false);
+
+                Assert.Empty(list.Items);
+                Assert.Contains(dialogs.Shown, shown => shown.Contains("Folderise error getting files Subfolder Files"));
+            }
+        }
+
+        [Fact]
         public void Window_folderise_previews_then_moves_only_ticked_items_and_logs_failures()
         {
             Globals.StartupFlag = StartupFlags.STANDARD_LAUNCH;

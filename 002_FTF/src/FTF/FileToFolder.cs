@@ -442,7 +442,15 @@ namespace FTF
             if (IncludeSubFolders)
             {
                 // Process Subfolders
-                String[] SubFolders = Alphaleonis.Win32.Filesystem.Directory.GetDirectories(Searchpath);
+                String[] SubFolders = new String[0];
+                try
+                {
+                    SubFolders = Alphaleonis.Win32.Filesystem.Directory.GetDirectories(Searchpath);
+                }
+                catch (Exception err)
+                {
+                    StaticMessages.Messages.Error("Folderise error getting files Subfolder Files", err.Message);
+                }
                 foreach (String SubFolder in SubFolders)
                 {
                     FilesFound.AddRange(GetFilesFound(Searchpath: SubFolder, Filter: Filter, IncludeSubFolders: IncludeSubFolders));
@@ -588,8 +596,8 @@ namespace FTF
 
 
         /// <summary>
-        /// Files with no extension go straight into the target folder. All other files go through a
-        /// temporary folder that is then renamed.
+        /// Files with no extension go through a temporary folder that is then renamed. So do all
+        /// other files, unless the folder named after them already exists.
         /// </summary>
         Boolean Folderise_FileRender(string directoryName, string FileToBeFolderedFileName, String FullFilename,
                                     Boolean folderised
@@ -714,7 +722,7 @@ namespace FTF
 
         /// <summary>
         /// For example, C:\a\x.txt is moved into C:\a\x_temp\ first, and that folder is then
-        /// renamed to C:\a\x\. Directory.Move fails if C:\a\x already exists.
+        /// renamed to C:\a\x\. Where C:\a\x already exists, the file moves straight into it.
         /// </summary>
         Boolean Folderise_File_MoveFileToFolder(
                 string directoryName, string FileToBeFolderedFileName, string FullFilename,
@@ -723,6 +731,7 @@ namespace FTF
         {
             String FoldToDirectory;
             String FileToBeFolderedFileNameNew;
+            Boolean FolderExists = Alphaleonis.Win32.Filesystem.Directory.Exists(directoryName);
             try
             {
 
@@ -741,7 +750,7 @@ namespace FTF
                 // The trailing separator is removed so that "_temp" joins the folder name instead
                 // of becoming a new path segment.
                 directoryName = directoryName.TrimEnd(Path.DirectorySeparatorChar);
-                directoryName += "_temp";
+                if (!FolderExists) directoryName += "_temp";
 
                 FileToBeFolderedFileNameNew = directoryName + @"\" + FileToBeFolderedFileName;
 
@@ -795,14 +804,17 @@ namespace FTF
 
 
 
-                if (Globals.StartupFlag == FenriVo.AppAdminSetup.StartupFlags.RegisteredForBatOnly)
+                if (!FolderExists)
                 {
-                    FTFLog.WriteStdInfo("    Renaming Folder [" + directoryName);
-                }
-                Alphaleonis.Win32.Filesystem.Directory.Move(directoryName, FoldToDirectory);
-                if (Globals.StartupFlag == FenriVo.AppAdminSetup.StartupFlags.RegisteredForBatOnly)
-                {
-                    FTFLog.WriteStdInfo("    Folder Renamed [" + directoryName + "] to [" + FoldToDirectory + "]");
+                    if (Globals.StartupFlag == FenriVo.AppAdminSetup.StartupFlags.RegisteredForBatOnly)
+                    {
+                        FTFLog.WriteStdInfo("    Renaming Folder [" + directoryName);
+                    }
+                    Alphaleonis.Win32.Filesystem.Directory.Move(directoryName, FoldToDirectory);
+                    if (Globals.StartupFlag == FenriVo.AppAdminSetup.StartupFlags.RegisteredForBatOnly)
+                    {
+                        FTFLog.WriteStdInfo("    Folder Renamed [" + directoryName + "] to [" + FoldToDirectory + "]");
+                    }
                 }
 
                 return true;

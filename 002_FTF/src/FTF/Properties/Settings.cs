@@ -14,6 +14,18 @@ namespace FTF.Properties {
             }
         }
         
+        /// <summary>
+        /// Mono writes a setting that was not set since it was loaded as an empty value, so each
+        /// one is set to its own value before a save.
+        /// </summary>
+        public Settings() {
+            this.SettingsSaving += (sender, e) => {
+                foreach (global::System.Configuration.SettingsProperty p in this.Properties) {
+                    this[p.Name] = this[p.Name];
+                }
+            };
+        }
+        
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool AdminSetupRunOnceDone {
@@ -70,7 +82,7 @@ namespace FTF.Properties {
         }
         
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool Unfolderise_UseFilter {
             get {
                 return ((bool)(this["Unfolderise_UseFilter"]));
@@ -147,7 +159,7 @@ namespace FTF.Properties {
         }
         
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool TransformRule_FolderNone {
             get {
                 return ((bool)(this["TransformRule_FolderNone"]));
@@ -158,7 +170,7 @@ namespace FTF.Properties {
         }
         
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool TransformRule_FolderNone_cm {
             get {
                 return ((bool)(this["TransformRule_FolderNone_cm"]));
@@ -235,7 +247,7 @@ namespace FTF.Properties {
         }
         
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool TransformRule_PathNone {
             get {
                 return ((bool)(this["TransformRule_PathNone"]));
@@ -246,7 +258,7 @@ namespace FTF.Properties {
         }
         
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool TransformRule_PathNone_cm {
             get {
                 return ((bool)(this["TransformRule_PathNone_cm"]));
@@ -323,7 +335,7 @@ namespace FTF.Properties {
         }
         
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool TransformRule_FileNameNone {
             get {
                 return ((bool)(this["TransformRule_FileNameNone"]));
@@ -334,7 +346,7 @@ namespace FTF.Properties {
         }
         
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool TransformRule_FileNameNone_cm {
             get {
                 return ((bool)(this["TransformRule_FileNameNone_cm"]));
