@@ -111,15 +111,23 @@ namespace FenriVo.Messaging
         {
             if (lineType == MessageLineType.HorizontalLine)
             {
-                contentPanel.Controls.Add(new Panel { Height = 1, Width = 340, BackColor = LHSTheme.MessageBoxDividerBackgroundColor });
+                contentPanel.Controls.Add(new Panel { Height = 1, Width = LineWidth, BackColor = LHSTheme.MessageBoxDividerBackgroundColor });
                 return;
             }
-            Label label = new Label { Text = text, AutoSize = true, MaximumSize = new Size(340, 0) };
+            Label label = new Label { Text = text, AutoSize = true, MaximumSize = new Size(LineWidth, 0) };
             if (lineType == MessageLineType.H1)
             {
                 label.Font = new Font(label.Font, FontStyle.Bold);
             }
             contentPanel.Controls.Add(label);
+        }
+
+        /// <summary>
+        /// The width a line may take in this box, beside its images and a scroll bar.
+        /// </summary>
+        private int LineWidth
+        {
+            get { return contentPanel.ClientSize.Width - contentPanel.Padding.Horizontal - SystemInformation.VerticalScrollBarWidth; }
         }
 
         private void AddButtons(DialogResult accept, params DialogResult[] others)
@@ -142,7 +150,14 @@ namespace FenriVo.Messaging
 
         private void OpenLog_Click(object sender, EventArgs e)
         {
-            Process.Start(new ProcessStartInfo(logFileNameAndPath) { UseShellExecute = true });
+            try
+            {
+                Process.Start(new ProcessStartInfo(logFileNameAndPath) { UseShellExecute = true });
+            }
+            catch (Exception ex)
+            {
+                StaticMessages.Messages.Error("Could not open the log " + logFileNameAndPath, ex.Message);
+            }
         }
     }
 

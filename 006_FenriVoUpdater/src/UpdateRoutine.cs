@@ -105,7 +105,8 @@ namespace FenriVo.Updater
 
                         ProcessStartInfo startInfo = new ProcessStartInfo();
                         startInfo.UseShellExecute = true;
-                        startInfo.FileName = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + @"\Updater.exe";
+                        // Joined with the system's separator: under Mono a "\" leaves Updater.exe unable to find FTF.exe beside it.
+                        startInfo.FileName = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath), "Updater.exe");
                         startInfo.Arguments = Arguments;
                         Process.Start(startInfo);
                     }

@@ -19,10 +19,13 @@ static class Program
         UpdaterManager manager = new UpdaterManager();
         ProductVersionInfo version = new ProductVersionInfo();
         version.ProductVersion = manager.ExtractFileVersionDetails(release + @"\" + product + ".exe");
-        manager.MakeProductVersionXMLFile(version, output);
-        manager.MakeInstallerZipFile(release, output, product);
-        manager.SaveLauncherXMLFile(new LauncherXML { UpdateURL = args[3], ProductName = product }, output);
-        manager.UploadFilesToWebsite(output, args[4], args[5], args[6]);
+        if (!manager.Error)
+        {
+            manager.MakeProductVersionXMLFile(version, output);
+            manager.MakeInstallerZipFile(release, output, product);
+            manager.SaveLauncherXMLFile(new LauncherXML { UpdateURL = args[3], ProductName = product }, output);
+            manager.UploadFilesToWebsite(output, args[4], args[5], args[6]);
+        }
 
         if (manager.Error)
         {

@@ -56,11 +56,13 @@ namespace FTF.Tests
         }
 
         [Fact]
-        public void Tray_mode_starts_minimised_out_of_the_taskbar_and_checks_for_updates()
+        public void Tray_mode_starts_minimised_out_of_the_taskbar_checks_for_updates_and_disposes_its_icon_on_close()
         {
             Settings.Default.HideSystemDamageWarning = true;
+            bool iconDisposed = false;
             using (Main main = Start(((int)StartupFlags.TASKBARTRAY_CMD).ToString()))
             {
+                main.Get<NotifyIcon>("notifyIcon").Disposed += delegate { iconDisposed = true; };
                 for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
 
                 Assert.Equal(FormWindowState.Minimized, main.WindowState);
@@ -69,6 +71,7 @@ namespace FTF.Tests
                 main.Get<Timer>("timerUpdateCheck").Enabled = false;
                 main.Get<Timer>("timerStartup").Enabled = false;
             }
+            Assert.True(iconDisposed);
         }
 
         [Fact]

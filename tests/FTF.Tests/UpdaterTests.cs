@@ -18,9 +18,11 @@ namespace FTF.Tests
 
         /// <summary>
         /// Runs one update check with Launcher.xml beside the program pointing at a server that
-        /// offers the given version, the installed one being 1.
+        /// offers the given version, the installed one being 1, and the release zip of the product;
+        /// the offer gets the answer given. After Install the server stays up until the release is
+        /// unzipped in the temp folder.
         /// </summary>
-        private static string[] CheckForUpdates(int offeredMajor, out bool? forceClose, out string[] shown)
+        private static string[] CheckForUpdates(int offeredMajor, out bool? forceClose, out string[] shown, DialogResult answer = DialogResult.Cancel, string product = "FTF")
         {
             string programFolder = Path.GetDirectoryName(Application.ExecutablePath);
             UpdaterManager manager = new UpdaterManager();
@@ -30,25 +32,28 @@ namespace FTF.Tests
             bool? completed = null;
             using (TempFolder web = new TempFolder())
             using (FileServer server = new FileServer(web.Path))
-            using (Dialogs dialogs = new Dialogs(DialogResult.Cancel))
+            using (Dialogs dialogs = new Dialogs(answer))
             using (ManualResetEvent done = new ManualResetEvent(false))
             {
                 try
                 {
                     manager.MakeProductVersionXMLFile(Version(offeredMajor, "Release two"), Path.Combine(web.Path, "FTF"));
+                    web.File("release/readme.txt", "release two");
+                    manager.MakeInstallerZipFile(Path.Combine(web.Path, "release"), Path.Combine(web.Path, "FTF"), product);
                     manager.MakeProductVersionXMLFile(Version(1), programFolder);
-                    manager.SaveLauncherXMLFile(new LauncherXML { UpdateURL = server.Url + "FTF", ProductName = "FTF" }, programFolder);
+                    manager.SaveLauncherXMLFile(new LauncherXML { UpdateURL = server.Url + "FTF", ProductName = product }, programFolder);
 
                     UpdateRoutine routine = new UpdateRoutine("Folder To File");
                     routine.UpdateProgress += message => { lock (progress) progress.Add(message); };
                     routine.CheckForUpdates(close => { completed = close; done.Set(); }, false);
                     Assert.True(done.WaitOne(20000));
+                    SpinWait.SpinUntil(() => completed != true || File.Exists(Path.Combine(Path.GetTempPath(), product, "readme.txt")), 20000);
                     shown = dialogs.Shown;
                 }
                 finally
                 {
-                    if (saved[0] != null) File.WriteAllText(launcher, saved[0]);
-                    if (saved[1] != null) File.WriteAllText(version, saved[1]);
+                    if (saved[0] != null) File.WriteAllText(launcher, saved[0]); else File.Delete(launcher);
+                    if (saved[1] != null) File.WriteAllText(version, saved[1]); else File.Delete(version);
                 }
             }
             forceClose = completed;
@@ -73,6 +78,40 @@ namespace FTF.Tests
             Assert.False(forceClose);
             Assert.Contains(shown, text => text.Contains("Release two") && text.Contains("Faster"));
             Assert.DoesNotContain(progress, message => message.Contains("There are no new updates"));
+        }
+
+        [Fact]
+        public void Install_closes_the_program_and_Updater_beside_it_unzips_the_release_into_the_temp_folder()
+        {
+            string product = "ftf-" + Guid.NewGuid().ToString("N");
+            string installed = Path.Combine(Path.GetTempPath(), product);
+            // Install starts Updater.exe beside the running program, here the test host: the program's files go beside it.
+            string host = Path.GetDirectoryName(Application.ExecutablePath);
+            List<string> added = new List<string>();
+            foreach (string file in new[] { "Updater.exe", "FTF.exe", "DotNetZip.dll" })
+            {
+                if (File.Exists(Path.Combine(host, file))) continue;
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(host, file));
+                added.Add(Path.Combine(host, file));
+            }
+            try
+            {
+                CheckForUpdates(2, out bool? forceClose, out string[] shown, DialogResult.OK, product);
+
+                Assert.True(forceClose);
+                Assert.Equal("release two", File.ReadAllText(Path.Combine(installed, "readme.txt")));
+            }
+            finally
+            {
+                // Updater.exe then shows that the release holds no Setup to start: it is closed here.
+                foreach (System.Diagnostics.Process process in System.Diagnostics.Process.GetProcesses())
+                {
+                    try { if (File.ReadAllText("/proc/" + process.Id + "/cmdline").Contains(product)) process.Kill(); }
+                    catch (Exception) { }
+                }
+                added.ForEach(File.Delete);
+                if (Directory.Exists(installed)) Directory.Delete(installed, true);
+            }
         }
 
         [Fact]

@@ -19,6 +19,8 @@ namespace FTF
             if (disposing && (components != null))
             {
                 components.Dispose();
+                // Mono's NotifyIcon does not join its container, so it is disposed here.
+                notifyIcon.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -191,7 +193,7 @@ namespace FTF
             this.labelAbout.Name = "labelUpdates";
             this.labelAbout.Size = new System.Drawing.Size(162, 36);
             this.labelAbout.TabIndex = 2;
-            this.labelAbout.Text = "Check for updates";
+            this.labelAbout.Text = "About";
             this.labelAbout.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelAbout.Click += new System.EventHandler(this.AboutLinkLabel_Click);
             this.labelAbout.MouseEnter += new System.EventHandler(this.Label_MouseEnter);
