@@ -150,10 +150,10 @@ internal partial class FolderiseControl : BaseUserControl {
     internal void RunFolderise(bool PreviewMode, bool cbMakeFoldersWithoutMovingFiles, bool cbAllowRefolderisation, bool cbSubfolders, string SearchPathStart) {
         if (this.IsValidFolderPath(this.txtFolderPath.Text.Trim())) {
             if (PreviewMode) {
-                this.SearchFolderise(this.txtFolderPath.Text, PreviewMode);
+                this.SearchFolderise(this.txtFolderPath.Text.Trim(), PreviewMode);
             } else if (this.organizer.StartLog_Folderise(true, cbMakeFoldersWithoutMovingFiles, cbAllowRefolderisation, cbSubfolders, SearchPathStart)) {
                 this.organizer.FTFLog.WriteStdInfo(global::ResourceStrings.a(22454));
-                this.SearchFolderise(this.txtFolderPath.Text, PreviewMode);
+                this.SearchFolderise(this.txtFolderPath.Text.Trim(), PreviewMode);
                 this.organizer.FTFLog.WriteStdInfo(global::ResourceStrings.a(22445));
                 this.lastLogState = this.organizer.FTFLog.ErrorWritten;
                 this.organizer.EndLog();

@@ -46,10 +46,10 @@ internal partial class FolderiseControl
     internal void RunUnfolderise(bool PreviewMode, bool cbDeleteFolder, bool cbSubfolders, string SearchPathStart) {
         if (this.IsValidFolderPath(this.txtFolderPath.Text.Trim())) {
             if (PreviewMode) {
-                this.SearchUnfolderise(this.txtFolderPath.Text, PreviewMode);
+                this.SearchUnfolderise(this.txtFolderPath.Text.Trim(), PreviewMode);
             } else if (this.organizer.StartLog_UnFolderise(true, cbDeleteFolder, cbSubfolders, SearchPathStart)) {
                 this.organizer.FTFLog.WriteStdInfo(global::ResourceStrings.a(22454));
-                this.SearchUnfolderise(this.txtFolderPath.Text, PreviewMode);
+                this.SearchUnfolderise(this.txtFolderPath.Text.Trim(), PreviewMode);
                 this.organizer.FTFLog.WriteStdInfo(global::ResourceStrings.a(22445));
                 this.lastLogState = this.organizer.FTFLog.ErrorWritten;
                 this.organizer.EndLog();

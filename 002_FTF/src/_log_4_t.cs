@@ -231,9 +231,8 @@ partial class AboutPanel : BaseUserControl
 
 	private void OnLicenceMenuClick(object sender, System.EventArgs e) {
 		ProcessStartInfo startInfo = new ProcessStartInfo();
-		// With UseShellExecute, a relative path is resolved against the current working directory,
-		// not the executable folder, so the page opens only when the working directory holds it.
-		startInfo.FileName = "en/software/opensourcelicences.htm";
+		// Beside the program, whatever the current working directory is.
+		startInfo.FileName = System.IO.Path.Combine(FTF.Globals.AppPath_Relative(), "en/software/opensourcelicences.htm");
 		startInfo.UseShellExecute = true;
 		Process.Start(startInfo);
 	}
@@ -254,8 +253,8 @@ partial class AboutPanel : BaseUserControl
 
 	private void OnHelpMenuClick(object sender, System.EventArgs e) {
 		ProcessStartInfo startInfo = new ProcessStartInfo();
-		// Resolved against the current working directory, like the licence page.
-		startInfo.FileName = "Help/index.htm";
+		// Beside the program, like the licence page.
+		startInfo.FileName = System.IO.Path.Combine(FTF.Globals.AppPath_Relative(), "Help/index.htm");
 		startInfo.UseShellExecute = true;
 		Process.Start(startInfo);
 	}

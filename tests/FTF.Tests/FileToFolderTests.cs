@@ -57,6 +57,23 @@ namespace FTF.Tests
         }
 
         [Fact]
+        public void Under_the_window_flag_a_run_without_a_list_moves_every_file()
+        {
+            Globals.StartupFlag = StartupFlags.RegisteredForBatOnly;
+            using (TempFolder dir = new TempFolder())
+            using (Dialogs dialogs = new Dialogs())
+            {
+                new FileToFolder().Folderise_ContextMenu(dir.File("report.txt"));
+                dir.File("u/notes.txt");
+                new FileToFolder().GetFileListAndUnFolderise(Path.Combine(dir.Path, "u"), "*.*", false, false, true, false, null);
+
+                Assert.True(dir.Has("report/report.txt"));
+                Assert.True(dir.Has("notes.txt"));
+                Assert.False(dir.Has("u"));
+            }
+        }
+
+        [Fact]
         public void Window_search_of_a_missing_folder_with_subfolders_reports_the_error_and_goes_on()
         {
             Globals.StartupFlag = StartupFlags.STANDARD_LAUNCH;
@@ -113,23 +130,27 @@ namespace FTF.Tests
             {
                 dir.File("x/x.txt"); dir.File("x/y.txt");
                 Directory.CreateDirectory(Path.Combine(dir.Path, "x/deep/deeper"));
-                dir.File("z/z.txt");
+                dir.File("z/z.txt"); dir.File("w/w.txt"); dir.File("w/keep/k.txt");
                 FileToFolder engine = new FileToFolder();
-                string x = Path.Combine(dir.Path, "x"), z = Path.Combine(dir.Path, "z");
+                string x = Path.Combine(dir.Path, "x"), z = Path.Combine(dir.Path, "z"), w = Path.Combine(dir.Path, "w");
 
                 engine.GetFileListAndUnFolderise(x, "*.*", false, true, true, true, list);
                 engine.GetFileListAndUnFolderise(z, "*.*", false, false, true, true, list);
                 Assert.Equal(3, list.Items.Count);
                 Assert.True(dir.Has("x/x.txt"));
+                engine.GetFileListAndUnFolderise(w, "*.*", false, true, false, true, list);
 
                 engine.StartLog_UnFolderise(true, true, false, x);
                 engine.GetFileListAndUnFolderise(x, "*.*", false, true, false, false, list);
                 engine.GetFileListAndUnFolderise(z, "*.*", false, false, true, false, list);
+                engine.GetFileListAndUnFolderise(w, "*.*", false, true, false, false, list);
+                bool errorLogged = engine.FTFLog.ErrorWritten;
                 engine.EndLog();
 
                 Assert.True(dir.Has("x.txt") && dir.Has("y.txt") && dir.Has("z.txt"));
                 Assert.False(dir.Has("x"));
                 Assert.False(dir.Has("z"));
+                Assert.True(dir.Has("w.txt") && dir.Has("w/keep/k.txt") && errorLogged);
                 Assert.Empty(dialogs.Shown);
             }
         }

@@ -111,8 +111,11 @@ namespace FTF.Tests
                 Start(dir.Path, ((int)StartupFlags.FILE_TO_FOLDER_CMD).ToString(), "*.*", "True").Dispose();
                 Start(folder, ((int)StartupFlags.UNFILE_FROM_FOLDER_CONTEXT).ToString()).Dispose();
                 Start(folder, ((int)StartupFlags.UNFILE_FROM_FOLDER_CMD).ToString(), "*.*", "True", "True", "False").Dispose();
+                // The usage messages give the switches as 1/0.
+                Start(dir.Path, ((int)StartupFlags.FILE_TO_FOLDER_CMD).ToString(), "*.*", "1").Dispose();
+                Start(folder, ((int)StartupFlags.UNFILE_FROM_FOLDER_CMD).ToString(), "*.*", "1", "1", "0").Dispose();
 
-                Assert.Equal(3, dialogs.Shown.Length);
+                Assert.Equal(5, dialogs.Shown.Length);
                 Assert.All(dialogs.Shown, notice => Assert.Contains("paid edition", notice));
                 Assert.True(dir.Has("a.txt") && dir.Has("f/f.txt"));
             }

@@ -49,6 +49,7 @@ namespace FTF.Tests
                 list.Items.Clear();
                 home.Get<TextBox>("txtFolderPath").Text = Path.Combine(dir.Path, "a");
                 home.Get<TextBox>("txtUnfolderiseFilter").Text = "*.txt";
+                home.Get<TextBox>("txtFolderiseFilter").Text = "*.doc";
                 home.Get<CheckBox>("cbDeleteFolder").Checked = true;
                 home.Get<Act>("actSearchUnfolderise").DoExecute(null);
                 Assert.Single(list.Items);

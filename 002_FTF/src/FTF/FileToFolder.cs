@@ -135,8 +135,8 @@ namespace FTF
 
         /// <summary>
         /// Files are moved up into the parent of Searchpath. For example, with Searchpath C:\a\b,
-        /// the file C:\a\b\x.txt becomes C:\a\x.txt. GetParent returns null for a root path, and
-        /// FullName then throws.
+        /// the file C:\a\b\x.txt becomes C:\a\x.txt. A root path has no parent, so nothing is moved
+        /// and an error is shown.
         /// </summary>
         public void GetFileListAndUnFolderise(String Searchpath, String Filter, Boolean IncludeSubFolders,
                                                 Boolean DelAllFolders,
@@ -150,6 +150,11 @@ namespace FTF
             FileNames = UniquifyStringArray(FilesFound);
 
             DirectoryInfo FoldFromDirectoryInfo = Alphaleonis.Win32.Filesystem.Directory.GetParent(Searchpath);
+            if (FoldFromDirectoryInfo == null)
+            {
+                StaticMessages.Messages.Error("Unfolderise error!", Searchpath + " has no parent folder to move its files into.");
+                return;
+            }
             FoldFromDirectory = FoldFromDirectoryInfo.FullName;
 
             Unfolderise(searchPath: Searchpath, foldFromDirectory: FoldFromDirectory, unFolderiseFiles: FileNames,
@@ -161,8 +166,8 @@ namespace FTF
 
         /// <summary>
         /// In preview, each target path is added to the tick-box list and nothing is moved. When
-        /// the flag is RegisteredForBatOnly, only targets that are listed and ticked are moved, and
-        /// a failed move clears the tick. In the other modes every file is moved.
+        /// the flag is RegisteredForBatOnly and a list is given, only targets that are listed and
+        /// ticked are moved, and a failed move clears the tick. Otherwise every file is moved.
         /// </summary>
         void Unfolderise(String searchPath, String foldFromDirectory, String[] unFolderiseFiles,
                                             CheckedListBox checkedListBox, Boolean Preview,
@@ -200,9 +205,8 @@ namespace FTF
                     oldDirectory = Path.GetDirectoryName(FullFilename);
                     newDFile = foldFromDirectory + @"\" + SingleFileName;
 
-                    // FileInfo.Extension includes the leading dot. A ".lnk" value never equals
-                    // "lnk", so this check never matches.
-                    if (FileToBeFolderedExtension == "lnk")
+                    // FileInfo.Extension includes the leading dot.
+                    if (FileToBeFolderedExtension == ".lnk")
                     {
                         throw new Exception("windows .lnk file type not Supported");
                     }
@@ -213,7 +217,7 @@ namespace FTF
                     }
                     else
                     {
-                        if (Globals.StartupFlag != FenriVo.AppAdminSetup.StartupFlags.RegisteredForBatOnly)
+                        if (Globals.StartupFlag != FenriVo.AppAdminSetup.StartupFlags.RegisteredForBatOnly || checkedListBox == null)
                         {
                             Unfolderise_FileRender(preview, FileToBeFolderedFileName, oldDirectory, FullFilename, newDFile, 
                                                     DeleteOldFolderAfterFileMove);
@@ -317,8 +321,8 @@ namespace FTF
         /// <summary>
         /// Works depth first: children are pruned before their parent, so a chain of folders that
         /// empties out is removed in one pass. The root itself is deleted when it has no files.
-        /// Directory.Delete then throws if a subfolder survived, and that error is reported rather
-        /// than rethrown.
+        /// Directory.Delete then throws if a subfolder survived, and that error is reported (logged
+        /// under RegisteredForBatOnly) rather than rethrown.
         /// </summary>
         void DeleteAllEmptyFolders(String rootFolder)
         {
@@ -345,7 +349,14 @@ namespace FTF
             }
             catch (Exception err)
             {
-                StaticMessages.Messages.Error("Delete All folders", err.Message);
+                if (Globals.StartupFlag != FenriVo.AppAdminSetup.StartupFlags.RegisteredForBatOnly)
+                {
+                    StaticMessages.Messages.Error("Delete All folders", err.Message);
+                }
+                else
+                {
+                    FTFLog.WriteStdError(err.Message);
+                }
             }
         }
 
@@ -542,7 +553,8 @@ namespace FTF
 
                             if (!preview) // Render
                             {
-                                if (Globals.StartupFlag != FenriVo.AppAdminSetup.StartupFlags.RegisteredForBatOnly)
+                                // Without a list (context menu, command line) every file is moved.
+                                if (Globals.StartupFlag != FenriVo.AppAdminSetup.StartupFlags.RegisteredForBatOnly || checkedListBox == null)
                                 {
                                     Folderise_FileRender(directoryName: DirectoryName, FileToBeFolderedFileName: FileToBeFolderedFileName,
                                         FullFilename: FullFilename, folderised: folderised);

@@ -150,12 +150,12 @@ namespace FTF
                                         // Command-line file mode reads args[3] and args[4]; if
                                         // they are missing, the IndexOutOfRange or FormatException
                                         // lands in the catch, which reports the expected arguments
-                                        // instead of the fault.
-                                        f.Folderise_CommandLine(args[1], args[3], Convert.ToBoolean(args[4]), false);
+                                        // with the fault.
+                                        f.Folderise_CommandLine(args[1], args[3], ToBoolean(args[4]), false);
                                     }
-                                    catch
+                                    catch (Exception ex)
                                     {
-                                        StaticMessages.Messages.Error("A filename and public/private template (1/0) are required as arguments.");
+                                        StaticMessages.Messages.Error("A filename and public/private template (1/0) are required as arguments.", ex.Message);
                                     }
                                     finally
                                     {
@@ -188,14 +188,12 @@ namespace FTF
                                     {
                                         Globals.StartupFlag = StartupFlags.UNFILE_FROM_FOLDER_CMD;
                                         FileToFolder f = new FileToFolder();
-                                        // Folder command-line mode needs args[3] to args[6];
-                                        // Convert.ToBoolean accepts "True"/"False" text, so a "1"
-                                        // or "0" throws and lands in the catch.
-                                        f.Unfolderise_CommandLine(args[1], args[3], Convert.ToBoolean(args[4]), Convert.ToBoolean(args[5]), Convert.ToBoolean(args[6]));
+                                        // Folder command-line mode needs args[3] to args[6].
+                                        f.Unfolderise_CommandLine(args[1], args[3], ToBoolean(args[4]), ToBoolean(args[5]), ToBoolean(args[6]));
                                     }
-                                    catch
+                                    catch (Exception ex)
                                     {
-                                        StaticMessages.Messages.Error("A folder name, extension and binary/text (1/0) and renamefile and overwrite files (1/0) and deletefolder (1/0) are required as arguments.");
+                                        StaticMessages.Messages.Error("A folder name, extension and binary/text (1/0) and renamefile and overwrite files (1/0) and deletefolder (1/0) are required as arguments.", ex.Message);
                                     }
                                     finally
                                     {
@@ -281,6 +279,14 @@ namespace FTF
                 StaticMessages.Messages.Error("Could not open [Collection was modified; enumeration operation might not execute.]", ex.Message);
             }
 
+        }
+
+        /// <summary>
+        /// A command-line switch: 1/0 as the usage messages give it, or True/False.
+        /// </summary>
+        private static bool ToBoolean(string Argument)
+        {
+            return Argument == "1" || (Argument != "0" && Convert.ToBoolean(Argument));
         }
 
         private void StartUI()
