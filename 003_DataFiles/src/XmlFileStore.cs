@@ -63,15 +63,17 @@ internal sealed class XmlFileStore<T> where T : IXMLDataRow<T>
     internal List<T> LoadRows()
     {
         List<T> Rows;
+        int Tries = 0;
 
-        // Repeats every 50 ms until a read succeeds; a missing file yields an empty list at once.
+        // Repeats every 50 ms until a read succeeds, for at most a second; a missing file yields
+        // an empty list at once. A file that still cannot be read then gives null.
         do
         {
             Rows = T_Load();
 
             Thread.Sleep(50);
         }
-        while (Rows == null);
+        while (Rows == null && ++Tries < 20);
 
         return Rows;
     }

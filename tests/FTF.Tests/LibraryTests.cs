@@ -35,6 +35,13 @@ namespace FTF.Tests
                 Assert.False(System.IO.File.Exists(file));
                 table.Load();
                 Assert.Empty(table.Rows);
+
+                // A file that cannot be read gives no rows instead of a load that never returns.
+                System.IO.File.WriteAllText(file, "not xml");
+                System.Threading.Thread load = new System.Threading.Thread(table.Load) { IsBackground = true };
+                load.Start();
+                Assert.True(load.Join(10000));
+                Assert.Empty(table.Rows);
             }
         }
 
