@@ -4,6 +4,7 @@ using FenriVo.Messaging;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.IO;
+using System.Threading;
 
 
 
@@ -13,11 +14,12 @@ namespace FenriVo.Updater
     {
         private void HandleWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (!DoNotRestart && e.Result != null)
+            // Result rethrows the worker's exception, so it is read only when the worker succeeded.
+            if (!DoNotRestart && e.Error == null && e.Result != null)
             {
                 UpdateProgress?.Invoke(ProductName + ": " + (string)e.Result);
             }
-            if (!DoNotRestart && e.Result != null && UpdateManuallyRequested)
+            if (!DoNotRestart && e.Error == null && e.Result != null && UpdateManuallyRequested)
             {
                 StaticMessages.ShortMessages.Info_OK((string)e.Result);
             }
@@ -28,6 +30,7 @@ namespace FenriVo.Updater
         BackgroundWorker bw = new BackgroundWorker();
         private bool UpdateManuallyRequested;
         private bool DoNotRestart;
+        private SynchronizationContext UIContext;
 
         /// <summary>
         /// Reports the check's progress and outcome as text.
@@ -60,6 +63,8 @@ namespace FenriVo.Updater
         {
             UpdateCompleted = CheckComplete;
             UpdateManuallyRequested = ManualUpdateRequested;
+            // The offer of a new version is shown on the thread that asked for the check.
+            UIContext = SynchronizationContext.Current ?? new SynchronizationContext();
             UpdateProgress?.Invoke("Checking for updates to " + ProductName);
 
             bw.RunWorkerAsync();
@@ -97,20 +102,23 @@ namespace FenriVo.Updater
                     New_Features = productVersionInfo.NewFeatures[0];
                 }
 
-                using (FormUpdate ffm = new FormUpdate(productVersionInfo.ReleaseNotes_Intro, New_Features))
+                UIContext.Send(delegate
                 {
-                    if (ffm.ShowDialog() == DialogResult.OK)
+                    using (FormUpdate ffm = new FormUpdate(productVersionInfo.ReleaseNotes_Intro, New_Features))
                     {
-                        DoNotRestart = true;
+                        if (ffm.ShowDialog() == DialogResult.OK)
+                        {
+                            DoNotRestart = true;
 
-                        ProcessStartInfo startInfo = new ProcessStartInfo();
-                        startInfo.UseShellExecute = true;
-                        // Joined with the system's separator: under Mono a "\" leaves Updater.exe unable to find FTF.exe beside it.
-                        startInfo.FileName = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath), "Updater.exe");
-                        startInfo.Arguments = Arguments;
-                        Process.Start(startInfo);
+                            ProcessStartInfo startInfo = new ProcessStartInfo();
+                            startInfo.UseShellExecute = true;
+                            // Joined with the system's separator: under Mono a "\" leaves Updater.exe unable to find FTF.exe beside it.
+                            startInfo.FileName = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath), "Updater.exe");
+                            startInfo.Arguments = Arguments;
+                            Process.Start(startInfo);
+                        }
                     }
-                }
+                }, null);
             }
             else
             {

@@ -90,6 +90,12 @@ namespace FenriVo.Updater
         public ProductVersionInfo NewVersionOnWeb(string LocalFolderPath)
         {
             LauncherXML LauncherXML = LoadLauncherXMLFile(LocalFolderPath);
+            if (LauncherXML == null)
+            {
+                ProductVersionInfo noLauncherInfo = new ProductVersionInfo();
+                noLauncherInfo.NewVersionExists = false;
+                return noLauncherInfo;
+            }
             string UNCXMLVersionPath = LauncherXML.UpdateURL;
             string ProductName = LauncherXML.ProductName;
 

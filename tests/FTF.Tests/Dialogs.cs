@@ -12,11 +12,12 @@ namespace FTF.Tests
 {
     /// <summary>
     /// Answers every dialog that the code under test shows, on whatever thread it runs, and keeps
-    /// the text each one showed.
+    /// the text each one showed and the thread it ran on.
     /// </summary>
     internal sealed class Dialogs : IDisposable
     {
         private readonly List<string> shown = new List<string>();
+        private readonly List<int> threads = new List<int>();
         private readonly HashSet<Form> answered = new HashSet<Form>();
         private readonly Thread watcher;
         private volatile bool stop;
@@ -35,6 +36,11 @@ namespace FTF.Tests
             get { lock (shown) return shown.ToArray(); }
         }
 
+        internal int[] ShownOnThreads
+        {
+            get { lock (shown) return threads.ToArray(); }
+        }
+
         private void Watch()
         {
             while (!stop)
@@ -48,7 +54,7 @@ namespace FTF.Tests
                     Form dialog = form;
                     dialog.BeginInvoke((MethodInvoker)delegate
                     {
-                        lock (shown) shown.Add(Text(dialog));
+                        lock (shown) { shown.Add(Text(dialog)); threads.Add(Thread.CurrentThread.ManagedThreadId); }
                         dialog.DialogResult = Answer;
                     });
                 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Threading;
@@ -19,8 +20,9 @@ namespace FTF.Tests
         /// <summary>
         /// Runs one update check with Launcher.xml beside the program pointing at a server that
         /// offers the given version, the installed one being 1, and the release zip of the product;
-        /// the offer gets the answer given. After Install the server stays up until the release is
-        /// unzipped in the temp folder.
+        /// the offer gets the answer given. The check is asked for from a thread that runs what is
+        /// sent to it, as the program's window thread does, and its offer must show there. After Install the server stays up
+        /// until the release is unzipped in the temp folder.
         /// </summary>
         private static string[] CheckForUpdates(int offeredMajor, out bool? forceClose, out string[] shown, DialogResult answer = DialogResult.Cancel, string product = "FTF")
         {
@@ -30,6 +32,9 @@ namespace FTF.Tests
             string[] saved = { File.Exists(launcher) ? File.ReadAllText(launcher) : null, File.Exists(version) ? File.ReadAllText(version) : null };
             List<string> progress = new List<string>();
             bool? completed = null;
+            SynchronizationContext previous = SynchronizationContext.Current;
+            AskingThread asking = new AskingThread();
+            SynchronizationContext.SetSynchronizationContext(asking);
             using (TempFolder web = new TempFolder())
             using (FileServer server = new FileServer(web.Path))
             using (Dialogs dialogs = new Dialogs(answer))
@@ -46,18 +51,54 @@ namespace FTF.Tests
                     UpdateRoutine routine = new UpdateRoutine("Folder To File");
                     routine.UpdateProgress += message => { lock (progress) progress.Add(message); };
                     routine.CheckForUpdates(close => { completed = close; done.Set(); }, false);
-                    Assert.True(done.WaitOne(20000));
+                    Assert.True(asking.RunUntil(done, 20000));
                     SpinWait.SpinUntil(() => completed != true || File.Exists(Path.Combine(Path.GetTempPath(), product, "readme.txt")), 20000);
                     shown = dialogs.Shown;
+                    Assert.All(dialogs.ShownOnThreads, thread => Assert.Equal(Thread.CurrentThread.ManagedThreadId, thread));
                 }
                 finally
                 {
+                    SynchronizationContext.SetSynchronizationContext(previous);
                     if (saved[0] != null) File.WriteAllText(launcher, saved[0]); else File.Delete(launcher);
                     if (saved[1] != null) File.WriteAllText(version, saved[1]); else File.Delete(version);
                 }
             }
             forceClose = completed;
             lock (progress) return progress.ToArray();
+        }
+
+        /// <summary>
+        /// The context of a thread that runs what is sent or posted to it while it waits, as a
+        /// window thread does.
+        /// </summary>
+        private sealed class AskingThread : SynchronizationContext
+        {
+            private readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                work.Add(() => d(state));
+            }
+
+            public override void Send(SendOrPostCallback d, object state)
+            {
+                using (ManualResetEvent ran = new ManualResetEvent(false))
+                {
+                    work.Add(() => { try { d(state); } finally { ran.Set(); } });
+                    ran.WaitOne();
+                }
+            }
+
+            internal bool RunUntil(WaitHandle done, int milliseconds)
+            {
+                DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+                while (!done.WaitOne(0))
+                {
+                    if (DateTime.Now > end) return false;
+                    if (work.TryTake(out Action next, 10)) next();
+                }
+                return true;
+            }
         }
 
         [Fact]
@@ -164,6 +205,7 @@ namespace FTF.Tests
                 LauncherXML launcher = manager.LoadLauncherXMLFile(dir.Path);
                 Assert.Equal("http://127.0.0.1/u", launcher.UpdateURL);
                 Assert.Equal("FTF", launcher.ProductName);
+                Assert.False(manager.NewVersionOnWeb(Path.Combine(dir.Path, "none")).NewVersionExists);
 
                 ProxyXML proxy = new ProxyXML();
                 proxy.ProxyDetails.Enabled = true;
