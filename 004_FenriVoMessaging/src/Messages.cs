@@ -6,8 +6,8 @@ namespace FenriVo.Messaging
     public partial class Messages<T> where T : FormBaseMessageBox, new()
     {
         /// <summary>
-        /// Shared by all calls on this instance. The static instances in StaticMessages are reached
-        /// from any thread, so overlapping calls touch the same field.
+        /// The last message shown on this instance, by any thread; each call returns the result
+        /// of its own message instead.
         /// </summary>
         private MessageBoxObject currentMessage;
 
@@ -18,16 +18,16 @@ namespace FenriVo.Messaging
         /// <summary>
         /// Used by every dialog that has no log file; it passes string.Empty as the log path.
         /// </summary>
-        private void ShowMessage(string message, List<MessageLine> messageLines, MessageType messageType)
+        private DialogResult ShowMessage(string message, List<MessageLine> messageLines, MessageType messageType)
         {
-            ShowMessage(message, messageLines, messageType, string.Empty);
+            return ShowMessage(message, messageLines, messageType, string.Empty);
         }
 
         /// <summary>
         /// Packs every input into one object because ParameterizedThreadStart passes a single
         /// argument to the thread.
         /// </summary>
-        private void ShowMessage(string message, List<MessageLine> messageLines, MessageType messageType, string logFileNameAndPath)
+        private DialogResult ShowMessage(string message, List<MessageLine> messageLines, MessageType messageType, string logFileNameAndPath)
         {
             MessageBoxObject messageBoxObject = new MessageBoxObject();
             messageBoxObject.Message = message;
@@ -41,9 +41,10 @@ namespace FenriVo.Messaging
             // set before Start, because it cannot be changed once the thread is running.
             thread.SetApartmentState(System.Threading.ApartmentState.STA);
             thread.Start(messageBoxObject);
-            // Join blocks the caller until the dialog thread ends, so the result read afterwards
-            // belongs to this call.
+            // Join blocks the caller until the dialog thread ends; the result is then read from
+            // this call's own object.
             thread.Join();
+            return messageBoxObject.DialogResult;
         }
 
         protected DialogResult MessageForm(string Message, string Info, MessageType MessageType)
@@ -53,10 +54,7 @@ namespace FenriVo.Messaging
 
         protected DialogResult MessageForm(string Message, List<MessageLine> MessageLines, MessageType MessageType)
         {
-            ShowMessage(Message, MessageLines, MessageType);
-            // Read only after ShowMessage has returned, by which point the dialog thread has been
-            // joined.
-            return currentMessage.DialogResult;
+            return ShowMessage(Message, MessageLines, MessageType);
         }
 
         protected List<MessageLine> ConstructMessageLines(string Info)
@@ -165,8 +163,7 @@ namespace FenriVo.Messaging
         {
             // The dialog gets no detail lines; the log path is the only extra input.
             var MessageLines = new List<MessageLine>();
-            ShowMessage(Message, MessageLines, MessageType.Error_Log, LogFileNameAndPath);
-            return currentMessage.DialogResult;
+            return ShowMessage(Message, MessageLines, MessageType.Error_Log, LogFileNameAndPath);
         }
 
         public class MessageBoxObject
