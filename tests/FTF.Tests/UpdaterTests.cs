@@ -21,8 +21,8 @@ namespace FTF.Tests
         /// Runs one update check with Launcher.xml beside the program pointing at a server that
         /// offers the given version, the installed one being 1, and the release zip of the product;
         /// the offer gets the answer given. The check is asked for from a thread that runs what is
-        /// sent to it, as the program's window thread does, and its offer must show there. After Install the server stays up
-        /// until the release is unzipped in the temp folder.
+        /// sent to it, as the program's window thread does, and its offer must show there. After
+        /// Install the server stays up until the release is unzipped in the temp folder.
         /// </summary>
         private static string[] CheckForUpdates(int offeredMajor, out bool? forceClose, out string[] shown, DialogResult answer = DialogResult.Cancel, string product = "FTF")
         {
