@@ -1,13 +1,3 @@
-using System.Security.Principal;
-using System.Windows.Forms;
-using System.IO.Compression;
-using System.IO.Pipes;
-using Microsoft.Win32;
-using AlphaFS = Alphaleonis.Win32.Filesystem;
-using FenriVo.CommonClasses;
-using System.Runtime.Serialization.Formatters.Binary;
-using FenriVoKey.Unsafe;
-
 namespace FTF
 {
     #region
