@@ -83,10 +83,10 @@ internal partial class FolderiseControl : BaseUserControl {
     private System.Windows.Forms.TextBox txtUnfolderiseFilter;
     private System.Windows.Forms.PictureBox picFolderiseOptionsSeparator;
     private System.Windows.Forms.PictureBox picUnfolderiseDeleteSeparator;
-    private System.Windows.Forms.RadioButton rbModeAlt3;
-    private System.Windows.Forms.RadioButton rbModeAlt2;
-    private System.Windows.Forms.RadioButton rbModeAlt1;
-    private System.Windows.Forms.RadioButton rbModeDefault;
+    private System.Windows.Forms.RadioButton rbFolderTitle;
+    private System.Windows.Forms.RadioButton rbFolderLower;
+    private System.Windows.Forms.RadioButton rbFolderUpper;
+    private System.Windows.Forms.RadioButton rbFolderNone;
     private System.Windows.Forms.Panel pnlPathRow;
     private System.Windows.Forms.Panel pnlSelectFolder;
     private System.Windows.Forms.Button btnSelectFolder;
@@ -116,10 +116,10 @@ internal partial class FolderiseControl : BaseUserControl {
     }
 
     private void LoadFilterModes() {
-        this.rbModeDefault.Checked = this.filterSource.FolderNone;
-        this.rbModeAlt1.Checked = this.filterSource.FolderUpper;
-        this.rbModeAlt2.Checked = this.filterSource.FolderLower;
-        this.rbModeAlt3.Checked = this.filterSource.FolderTitle;
+        this.rbFolderNone.Checked = this.filterSource.FolderNone;
+        this.rbFolderUpper.Checked = this.filterSource.FolderUpper;
+        this.rbFolderLower.Checked = this.filterSource.FolderLower;
+        this.rbFolderTitle.Checked = this.filterSource.FolderTitle;
         this.picExtensionsEditor.Visible = (!this.filterSource.FileNameNone || !this.filterSource.PathNone);
     }
 
@@ -303,12 +303,12 @@ internal partial class FolderiseControl : BaseUserControl {
     private void ModeTimer_Tick(object sender, System.EventArgs e) {
         this.modeTimer.Enabled = false;
         if (!this.filterSource.a(true)) {
-            this.rbModeDefault.Checked = true;
+            this.rbFolderNone.Checked = true;
         }
-        this.filterSource.FolderNone = this.rbModeDefault.Checked;
-        this.filterSource.FolderUpper = this.rbModeAlt1.Checked;
-        this.filterSource.FolderLower = this.rbModeAlt2.Checked;
-        this.filterSource.FolderTitle = this.rbModeAlt3.Checked;
+        this.filterSource.FolderNone = this.rbFolderNone.Checked;
+        this.filterSource.FolderUpper = this.rbFolderUpper.Checked;
+        this.filterSource.FolderLower = this.rbFolderLower.Checked;
+        this.filterSource.FolderTitle = this.rbFolderTitle.Checked;
     }
 
     void InitializeComponent() {
@@ -332,10 +332,10 @@ internal partial class FolderiseControl : BaseUserControl {
         this.cbDeleteAllEmptyFolders = new System.Windows.Forms.CheckBox();
         this.cbDeleteFolder = new System.Windows.Forms.CheckBox();
         this.cbSubfoldersUnfolderise = new System.Windows.Forms.CheckBox();
-        this.rbModeAlt1 = new System.Windows.Forms.RadioButton();
-        this.rbModeAlt2 = new System.Windows.Forms.RadioButton();
-        this.rbModeAlt3 = new System.Windows.Forms.RadioButton();
-        this.rbModeDefault = new System.Windows.Forms.RadioButton();
+        this.rbFolderUpper = new System.Windows.Forms.RadioButton();
+        this.rbFolderLower = new System.Windows.Forms.RadioButton();
+        this.rbFolderTitle = new System.Windows.Forms.RadioButton();
+        this.rbFolderNone = new System.Windows.Forms.RadioButton();
         this.btnSelectFolder = new System.Windows.Forms.Button();
         this.btnSearchFolderise = new System.Windows.Forms.ToolStripButton();
         this.btnSearchUnfolderise = new System.Windows.Forms.ToolStripButton();
@@ -537,46 +537,46 @@ internal partial class FolderiseControl : BaseUserControl {
         this.cbSubfoldersUnfolderise.TabIndex = 0;
         this.cbSubfoldersUnfolderise.Text = global::ResourceStrings.a(23377);
         this.cbSubfoldersUnfolderise.UseVisualStyleBackColor = true;
-        this.actionList.SetAction(this.rbModeAlt1, null);
-        this.rbModeAlt1.AutoSize = true;
-        this.rbModeAlt1.Location = new System.Drawing.Point(28, 44);
-        this.rbModeAlt1.Name = global::ResourceStrings.a(23588);
-        this.rbModeAlt1.Size = new System.Drawing.Size(93, 17);
-        this.rbModeAlt1.TabIndex = 12;
-        this.rbModeAlt1.TabStop = true;
-        this.rbModeAlt1.Text = global::ResourceStrings.a(23579);
-        this.rbModeAlt1.UseVisualStyleBackColor = true;
-        this.rbModeAlt1.Click += new System.EventHandler(this.Mode_Click);
-        this.actionList.SetAction(this.rbModeAlt2, null);
-        this.rbModeAlt2.AutoSize = true;
-        this.rbModeAlt2.Location = new System.Drawing.Point(28, 61);
-        this.rbModeAlt2.Name = global::ResourceStrings.a(23558);
-        this.rbModeAlt2.Size = new System.Drawing.Size(76, 17);
-        this.rbModeAlt2.TabIndex = 13;
-        this.rbModeAlt2.TabStop = true;
-        this.rbModeAlt2.Text = global::ResourceStrings.a(24061);
-        this.rbModeAlt2.UseVisualStyleBackColor = true;
-        this.rbModeAlt2.Click += new System.EventHandler(this.Mode_Click);
-        this.actionList.SetAction(this.rbModeAlt3, null);
-        this.rbModeAlt3.AutoSize = true;
-        this.rbModeAlt3.Location = new System.Drawing.Point(28, 78);
-        this.rbModeAlt3.Name = global::ResourceStrings.a(24040);
-        this.rbModeAlt3.Size = new System.Drawing.Size(72, 17);
-        this.rbModeAlt3.TabIndex = 14;
-        this.rbModeAlt3.TabStop = true;
-        this.rbModeAlt3.Text = global::ResourceStrings.a(24031);
-        this.rbModeAlt3.UseVisualStyleBackColor = true;
-        this.rbModeAlt3.Click += new System.EventHandler(this.Mode_Click);
-        this.actionList.SetAction(this.rbModeDefault, null);
-        this.rbModeDefault.AutoSize = true;
-        this.rbModeDefault.Location = new System.Drawing.Point(28, 27);
-        this.rbModeDefault.Name = global::ResourceStrings.a(24010);
-        this.rbModeDefault.Size = new System.Drawing.Size(51, 17);
-        this.rbModeDefault.TabIndex = 15;
-        this.rbModeDefault.TabStop = true;
-        this.rbModeDefault.Text = global::ResourceStrings.a(23968);
-        this.rbModeDefault.UseVisualStyleBackColor = true;
-        this.rbModeDefault.Click += new System.EventHandler(this.Mode_Click);
+        this.actionList.SetAction(this.rbFolderUpper, null);
+        this.rbFolderUpper.AutoSize = true;
+        this.rbFolderUpper.Location = new System.Drawing.Point(28, 44);
+        this.rbFolderUpper.Name = global::ResourceStrings.a(23588);
+        this.rbFolderUpper.Size = new System.Drawing.Size(93, 17);
+        this.rbFolderUpper.TabIndex = 12;
+        this.rbFolderUpper.TabStop = true;
+        this.rbFolderUpper.Text = global::ResourceStrings.a(23579);
+        this.rbFolderUpper.UseVisualStyleBackColor = true;
+        this.rbFolderUpper.Click += new System.EventHandler(this.Mode_Click);
+        this.actionList.SetAction(this.rbFolderLower, null);
+        this.rbFolderLower.AutoSize = true;
+        this.rbFolderLower.Location = new System.Drawing.Point(28, 61);
+        this.rbFolderLower.Name = global::ResourceStrings.a(23558);
+        this.rbFolderLower.Size = new System.Drawing.Size(76, 17);
+        this.rbFolderLower.TabIndex = 13;
+        this.rbFolderLower.TabStop = true;
+        this.rbFolderLower.Text = global::ResourceStrings.a(24061);
+        this.rbFolderLower.UseVisualStyleBackColor = true;
+        this.rbFolderLower.Click += new System.EventHandler(this.Mode_Click);
+        this.actionList.SetAction(this.rbFolderTitle, null);
+        this.rbFolderTitle.AutoSize = true;
+        this.rbFolderTitle.Location = new System.Drawing.Point(28, 78);
+        this.rbFolderTitle.Name = global::ResourceStrings.a(24040);
+        this.rbFolderTitle.Size = new System.Drawing.Size(72, 17);
+        this.rbFolderTitle.TabIndex = 14;
+        this.rbFolderTitle.TabStop = true;
+        this.rbFolderTitle.Text = global::ResourceStrings.a(24031);
+        this.rbFolderTitle.UseVisualStyleBackColor = true;
+        this.rbFolderTitle.Click += new System.EventHandler(this.Mode_Click);
+        this.actionList.SetAction(this.rbFolderNone, null);
+        this.rbFolderNone.AutoSize = true;
+        this.rbFolderNone.Location = new System.Drawing.Point(28, 27);
+        this.rbFolderNone.Name = global::ResourceStrings.a(24010);
+        this.rbFolderNone.Size = new System.Drawing.Size(51, 17);
+        this.rbFolderNone.TabIndex = 15;
+        this.rbFolderNone.TabStop = true;
+        this.rbFolderNone.Text = global::ResourceStrings.a(23968);
+        this.rbFolderNone.UseVisualStyleBackColor = true;
+        this.rbFolderNone.Click += new System.EventHandler(this.Mode_Click);
         this.actionList.SetAction(this.btnSelectFolder, this.actSelectFolder);
         this.btnSelectFolder.Dock = System.Windows.Forms.DockStyle.Fill;
         this.btnSelectFolder.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
@@ -916,10 +916,10 @@ internal partial class FolderiseControl : BaseUserControl {
         this.picFolderiseOptionsSeparator.TabIndex = 10;
         this.picFolderiseOptionsSeparator.TabStop = false;
         this.pnlFolderiseMode.BackColor = System.Drawing.Color.White;
-        this.pnlFolderiseMode.Controls.Add(this.rbModeDefault);
-        this.pnlFolderiseMode.Controls.Add(this.rbModeAlt3);
-        this.pnlFolderiseMode.Controls.Add(this.rbModeAlt2);
-        this.pnlFolderiseMode.Controls.Add(this.rbModeAlt1);
+        this.pnlFolderiseMode.Controls.Add(this.rbFolderNone);
+        this.pnlFolderiseMode.Controls.Add(this.rbFolderTitle);
+        this.pnlFolderiseMode.Controls.Add(this.rbFolderLower);
+        this.pnlFolderiseMode.Controls.Add(this.rbFolderUpper);
         this.pnlFolderiseMode.Controls.Add(this.lblFolderiseMode);
         this.pnlFolderiseMode.Controls.Add(this.pnlFolderiseModeFooter);
         this.pnlFolderiseMode.Controls.Add(this.picFolderiseModeSeparator);

@@ -11,7 +11,7 @@ partial class OptionsPanel
     private System.Windows.Forms.Panel panelUpdates;
     private System.Windows.Forms.Panel panelAppearance;
     private System.Windows.Forms.TabPage tabProxy;
-    private System.Windows.Forms.Button btAdvancedOptions;
+    private System.Windows.Forms.Button btProxySave;
     private System.Windows.Forms.Button btProxyReset;
     private System.Windows.Forms.Label lblProxyScheme;
     private System.Windows.Forms.CheckBox cboUseProxy;
@@ -121,7 +121,7 @@ partial class OptionsPanel
         this.tabProxy = new System.Windows.Forms.TabPage();
         this.pbProxySeparator = new System.Windows.Forms.PictureBox();
         this.lblProxyHeader = new System.Windows.Forms.Label();
-        this.btAdvancedOptions = new System.Windows.Forms.Button();
+        this.btProxySave = new System.Windows.Forms.Button();
         this.btProxyReset = new System.Windows.Forms.Button();
         this.lblProxyScheme = new System.Windows.Forms.Label();
         this.cboUseProxy = new System.Windows.Forms.CheckBox();
@@ -615,7 +615,7 @@ partial class OptionsPanel
         this.tabProxy.BackColor = System.Drawing.Color.DarkGray;
         this.tabProxy.Controls.Add(this.pbProxySeparator);
         this.tabProxy.Controls.Add(this.lblProxyHeader);
-        this.tabProxy.Controls.Add(this.btAdvancedOptions);
+        this.tabProxy.Controls.Add(this.btProxySave);
         this.tabProxy.Controls.Add(this.btProxyReset);
         this.tabProxy.Controls.Add(this.lblProxyScheme);
         this.tabProxy.Controls.Add(this.cboUseProxy);
@@ -656,17 +656,17 @@ partial class OptionsPanel
         this.lblProxyHeader.Text = ResourceStrings.Get(26731);
         this.lblProxyHeader.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
         // 
-        // btAdvancedOptions
+        // btProxySave
         // 
-        this.btAdvancedOptions.BackColor = System.Drawing.Color.Transparent;
-        this.btAdvancedOptions.Font = new System.Drawing.Font(ResourceStrings.Get(25704), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-        this.btAdvancedOptions.Location = new System.Drawing.Point(24, 130);
-        this.btAdvancedOptions.Name = ResourceStrings.Get(26700);
-        this.btAdvancedOptions.Size = new System.Drawing.Size(264, 23);
-        this.btAdvancedOptions.TabIndex = 40;
-        this.btAdvancedOptions.Text = ResourceStrings.Get(26684);
-        this.btAdvancedOptions.UseVisualStyleBackColor = false;
-        this.btAdvancedOptions.Click += new System.EventHandler(this.btAdvancedOptions_Click);
+        this.btProxySave.BackColor = System.Drawing.Color.Transparent;
+        this.btProxySave.Font = new System.Drawing.Font(ResourceStrings.Get(25704), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.btProxySave.Location = new System.Drawing.Point(24, 130);
+        this.btProxySave.Name = ResourceStrings.Get(26700);
+        this.btProxySave.Size = new System.Drawing.Size(264, 23);
+        this.btProxySave.TabIndex = 40;
+        this.btProxySave.Text = ResourceStrings.Get(26684);
+        this.btProxySave.UseVisualStyleBackColor = false;
+        this.btProxySave.Click += new System.EventHandler(this.btProxySave_Click);
         // 
         // btProxyReset
         // 

@@ -42,7 +42,7 @@ partial class OptionsPanel : BaseUserControl
         checkforUpdates.Checked = FTF.Properties.Settings.Default.CheckForUpdates;
 
         // Clear for startup - we will find a proxy or validate at a later date
-        errorProvider.SetError(btAdvancedOptions, "");
+        errorProvider.SetError(btProxySave, "");
 
 
         // display the current proxy details if any
@@ -88,13 +88,13 @@ partial class OptionsPanel : BaseUserControl
 
         if (string.IsNullOrWhiteSpace(txtProxyScheme.Text))
         {
-            errorProvider.SetError(btAdvancedOptions, ResourceStrings.Get(25584));
+            errorProvider.SetError(btProxySave, ResourceStrings.Get(25584));
             return false;
         }
 
         // Both validators report on the same control, so a passing check also clears an error left
         // by the other; run them in an order that keeps the failing message.
-        errorProvider.SetError(btAdvancedOptions, "");
+        errorProvider.SetError(btProxySave, "");
         return true;
     }
 
@@ -107,12 +107,12 @@ partial class OptionsPanel : BaseUserControl
 
         if (string.IsNullOrWhiteSpace(txtProxyServer.Text))
         {
-            errorProvider.SetError(btAdvancedOptions, ResourceStrings.Get(25571));
+            errorProvider.SetError(btProxySave, ResourceStrings.Get(25571));
             return false;
         }
 
         // This clears the shared error on the same control, including one set by the scheme check.
-        errorProvider.SetError(btAdvancedOptions, "");
+        errorProvider.SetError(btProxySave, "");
         return true;
     }
 
@@ -124,7 +124,7 @@ partial class OptionsPanel : BaseUserControl
         txtProxyScheme.Enabled = Enabled;
         txtProxyServer.Enabled = Enabled;
         txtProxyPort.Enabled = Enabled;
-        btAdvancedOptions.Enabled = Enabled;
+        btProxySave.Enabled = Enabled;
         btProxyReset.Enabled = Enabled;
     }
 
@@ -134,7 +134,7 @@ partial class OptionsPanel : BaseUserControl
         // saved until the save button is pressed.
         if (!cboUseProxy.Checked)
         {
-            errorProvider.SetError(btAdvancedOptions, "");
+            errorProvider.SetError(btProxySave, "");
             this.ProxyToolstrip(false);
             SaveProxySettings();
         }
@@ -150,7 +150,7 @@ partial class OptionsPanel : BaseUserControl
         FTF.AppAction.CheckForUpdates(true);
     }
 
-    private void btAdvancedOptions_Click(object sender, EventArgs e)
+    private void btProxySave_Click(object sender, EventArgs e)
     {
         SaveProxySettings();
     }
@@ -202,7 +202,7 @@ partial class OptionsPanel : BaseUserControl
     {
         cboUseProxy.Checked = false;
         txtProxyScheme.Text = txtProxyServer.Text = txtProxyPort.Text = "";
-        errorProvider.SetError(btAdvancedOptions, "");
+        errorProvider.SetError(btProxySave, "");
         ProxyToolstrip(false);
         SaveProxySettings();
     }

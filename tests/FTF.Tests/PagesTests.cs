@@ -128,18 +128,18 @@ namespace FTF.Tests
                 FenriVo.Updater.UpdaterManager updater = new FenriVo.Updater.UpdaterManager();
                 updater.SaveProxySettings(new FenriVo.Updater.WebProxyDetails());
                 page.LoadSettings();
-                Button save = page.Get<Button>("btAdvancedOptions");
+                Button save = page.Get<Button>("btProxySave");
                 ErrorProvider errors = page.Get<ErrorProvider>("errorProvider");
 
                 page.Get<CheckBox>("cboUseProxy").Checked = true;
                 page.Get<TextBox>("txtProxyScheme").Text = "http";
-                page.Call("btAdvancedOptions_Click", save, EventArgs.Empty);
+                page.Call("btProxySave_Click", save, EventArgs.Empty);
                 Assert.NotEqual("", errors.GetError(save));
                 Assert.False(updater.GetProxySettings().Enabled);
 
                 page.Get<TextBox>("txtProxyServer").Text = "proxy.invalid";
                 page.Get<TextBox>("txtProxyPort").Text = "3128";
-                page.Call("btAdvancedOptions_Click", save, EventArgs.Empty);
+                page.Call("btProxySave_Click", save, EventArgs.Empty);
                 Assert.Equal("", errors.GetError(save));
                 Assert.Equal(new Uri("http://proxy.invalid:3128"), updater.GetProxySettings().uri);
 
@@ -158,12 +158,12 @@ namespace FTF.Tests
             {
                 dialog.Show();
                 TransformOptionsForm rules = dialog.Controls.OfType<TransformOptionsForm>().Single();
-                RadioButton upper = rules.Get<RadioButton>("v1MoveAllBackRadio");
+                RadioButton upper = rules.Get<RadioButton>("fileNameUpperRadio");
 
                 upper.PerformClick();
-                rules.Call("OnV1TimerTick", null, EventArgs.Empty);
+                rules.Call("OnFileNameTimerTick", null, EventArgs.Empty);
 
-                Assert.True(rules.Get<RadioButton>("v1NoneRadio").Checked);
+                Assert.True(rules.Get<RadioButton>("fileNameNoneRadio").Checked);
                 Assert.False(upper.Checked);
                 Assert.True(Settings.Default.TransformRule_FileNameNone);
                 Assert.False(Settings.Default.TransformRule_FileNameUpper);
