@@ -1,4 +1,4 @@
-namespace FenriVo.Messaging.FenriVo.Messaging
+namespace FenriVo.Messaging
 {
     public static class Globals
     {

@@ -6,7 +6,7 @@ namespace FenriVo.Messaging
         /// Runs on the dialog thread that ShowMessage starts: shows the message in a new dialog and
         /// keeps the object, with the button the user pressed, as the current message.
         /// </summary>
-        private void cc(object messageBoxObject)
+        private void ShowOnDialogThread(object messageBoxObject)
         {
             MessageBoxObject message = (MessageBoxObject)messageBoxObject;
             using (T dialog = new T())

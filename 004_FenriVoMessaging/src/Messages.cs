@@ -36,7 +36,7 @@ namespace FenriVo.Messaging
             messageBoxObject.LogFileNameAndPath = logFileNameAndPath;
             // The dialog runs on a new thread that takes the message object as its start argument,
             // so each call gets its own UI thread whatever thread the caller is on.
-            System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(cc));
+            System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(ShowOnDialogThread));
             // Windows Forms needs a single-threaded apartment for its dialogs. The state must be
             // set before Start, because it cannot be changed once the thread is running.
             thread.SetApartmentState(System.Threading.ApartmentState.STA);

@@ -2,7 +2,6 @@ using Alphaleonis.Win32.Filesystem;
 using FenriVo.AppAdminSetup;
 using FenriVo.CommonClasses;
 using FenriVo.Messaging;
-using FenriVo.Messaging.FenriVo.Messaging;
 using FenriVoKey.External;
 using FenriVoKey.Unsafe;
 using FTF.Properties;
@@ -188,7 +187,7 @@ namespace FTF
                     // empty list.
                     if (unFolderiseFiles.Count() == 0)
                     {
-                        StaticMessages.Messages.Info_OK("No files found!" + FenriVo.Messaging.FenriVo.Messaging.Globals.MessageParts.BackSpace(2));
+                        StaticMessages.Messages.Info_OK("No files found!" + FenriVo.Messaging.Globals.MessageParts.BackSpace(2));
                     }
                 }
 
