@@ -232,7 +232,7 @@ partial class AboutPanel : BaseUserControl
 	private void OnLicenceMenuClick(object sender, System.EventArgs e) {
 		ProcessStartInfo startInfo = new ProcessStartInfo();
 		// Beside the program, whatever the current working directory is.
-		startInfo.FileName = System.IO.Path.Combine(FTF.Globals.AppPath_Relative(), "en/software/opensourcelicences.htm");
+		startInfo.FileName = System.IO.Path.Combine(FTF.Globals.AppPath(), "en/software/opensourcelicences.htm");
 		startInfo.UseShellExecute = true;
 		Process.Start(startInfo);
 	}
@@ -254,7 +254,7 @@ partial class AboutPanel : BaseUserControl
 	private void OnHelpMenuClick(object sender, System.EventArgs e) {
 		ProcessStartInfo startInfo = new ProcessStartInfo();
 		// Beside the program, like the licence page.
-		startInfo.FileName = System.IO.Path.Combine(FTF.Globals.AppPath_Relative(), "Help/index.htm");
+		startInfo.FileName = System.IO.Path.Combine(FTF.Globals.AppPath(), "Help/index.htm");
 		startInfo.UseShellExecute = true;
 		Process.Start(startInfo);
 	}
@@ -317,17 +317,17 @@ partial class AboutPanel : BaseUserControl
 		this.contentPanel.Controls.Add(this.cancelButton);
 		this.contentPanel.Dock = System.Windows.Forms.DockStyle.Fill;
 		this.contentPanel.Location = new System.Drawing.Point(0, 80);
-		this.contentPanel.Name = "hx";
+		this.contentPanel.Name = "contentPanel";
 		this.contentPanel.Size = new System.Drawing.Size(1318, 524);
 		this.contentPanel.TabIndex = 0;
 		//
 		// topLinePanel
 		//
-		this.topLinePanel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("ic.BackgroundImage")));
+		this.topLinePanel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("topLinePanel.BackgroundImage")));
 		this.topLinePanel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 		this.topLinePanel.Dock = System.Windows.Forms.DockStyle.Top;
 		this.topLinePanel.Location = new System.Drawing.Point(0, 0);
-		this.topLinePanel.Name = "ic";
+		this.topLinePanel.Name = "topLinePanel";
 		this.topLinePanel.Size = new System.Drawing.Size(1318, 5);
 		this.topLinePanel.TabIndex = 64;
 		//
@@ -340,7 +340,7 @@ partial class AboutPanel : BaseUserControl
 		this.aboutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
 		this.aboutPanel.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 		this.aboutPanel.Location = new System.Drawing.Point(0, 0);
-		this.aboutPanel.Name = "ia";
+		this.aboutPanel.Name = "aboutPanel";
 		this.aboutPanel.Padding = new System.Windows.Forms.Padding(10);
 		this.aboutPanel.Size = new System.Drawing.Size(1318, 524);
 		this.aboutPanel.TabIndex = 34;
@@ -358,7 +358,7 @@ partial class AboutPanel : BaseUserControl
 		this.infoPanel.Dock = System.Windows.Forms.DockStyle.Fill;
 		this.infoPanel.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 		this.infoPanel.Location = new System.Drawing.Point(10, 10);
-		this.infoPanel.Name = "w";
+		this.infoPanel.Name = "infoPanel";
 		this.infoPanel.Padding = new System.Windows.Forms.Padding(10);
 		this.infoPanel.Size = new System.Drawing.Size(1298, 475);
 		this.infoPanel.TabIndex = 93;
@@ -369,7 +369,7 @@ partial class AboutPanel : BaseUserControl
 		this.productIconPictureBox.Cursor = System.Windows.Forms.Cursors.Hand;
 		this.productIconPictureBox.Image = global::FTF.Properties.Resources.ResourceImage19;
 		this.productIconPictureBox.Location = new System.Drawing.Point(12, 39);
-		this.productIconPictureBox.Name = "ie";
+		this.productIconPictureBox.Name = "productIconPictureBox";
 		this.productIconPictureBox.Size = new System.Drawing.Size(24, 24);
 		this.productIconPictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
 		this.productIconPictureBox.TabIndex = 40;
@@ -381,7 +381,7 @@ partial class AboutPanel : BaseUserControl
 		this.websiteLabel.Cursor = System.Windows.Forms.Cursors.Hand;
 		this.websiteLabel.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 		this.websiteLabel.Location = new System.Drawing.Point(198, 43);
-		this.websiteLabel.Name = "id";
+		this.websiteLabel.Name = "websiteLabel";
 		this.websiteLabel.Size = new System.Drawing.Size(114, 16);
 		this.websiteLabel.TabIndex = 58;
 		this.websiteLabel.Text = "www.vendor.example";
@@ -390,7 +390,7 @@ partial class AboutPanel : BaseUserControl
 		//
 		this.versionLabel.AutoSize = true;
 		this.versionLabel.Location = new System.Drawing.Point(147, 43);
-		this.versionLabel.Name = "ib";
+		this.versionLabel.Name = "versionLabel";
 		this.versionLabel.Size = new System.Drawing.Size(45, 16);
 		this.versionLabel.TabIndex = 77;
 		this.versionLabel.Text = "Version";
@@ -400,7 +400,7 @@ partial class AboutPanel : BaseUserControl
 		this.unlicenseLinkLabel.AutoSize = true;
 		this.unlicenseLinkLabel.LinkColor = System.Drawing.Color.Navy;
 		this.unlicenseLinkLabel.Location = new System.Drawing.Point(473, 43);
-		this.unlicenseLinkLabel.Name = "x";
+		this.unlicenseLinkLabel.Name = "unlicenseLinkLabel";
 		this.unlicenseLinkLabel.Size = new System.Drawing.Size(37, 16);
 		this.unlicenseLinkLabel.TabIndex = 66;
 		this.unlicenseLinkLabel.TabStop = true;
@@ -413,7 +413,7 @@ partial class AboutPanel : BaseUserControl
 		this.copyrightLinkLabel.AutoSize = true;
 		this.copyrightLinkLabel.LinkColor = System.Drawing.Color.Navy;
 		this.copyrightLinkLabel.Location = new System.Drawing.Point(328, 43);
-		this.copyrightLinkLabel.Name = "y";
+		this.copyrightLinkLabel.Name = "copyrightLinkLabel";
 		this.copyrightLinkLabel.Size = new System.Drawing.Size(124, 16);
 		this.copyrightLinkLabel.TabIndex = 65;
 		this.copyrightLinkLabel.TabStop = true;
@@ -426,7 +426,7 @@ partial class AboutPanel : BaseUserControl
 		this.productLabel.AutoSize = true;
 		this.productLabel.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 		this.productLabel.Location = new System.Drawing.Point(42, 43);
-		this.productLabel.Name = "z";
+		this.productLabel.Name = "productLabel";
 		this.productLabel.Size = new System.Drawing.Size(98, 16);
 		this.productLabel.TabIndex = 39;
 		this.productLabel.Text = "File-To-Folder";
@@ -436,18 +436,18 @@ partial class AboutPanel : BaseUserControl
 		this.titleLabel.AutoSize = true;
 		this.titleLabel.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 		this.titleLabel.Location = new System.Drawing.Point(9, 10);
-		this.titleLabel.Name = "aa";
+		this.titleLabel.Name = "titleLabel";
 		this.titleLabel.Size = new System.Drawing.Size(132, 20);
 		this.titleLabel.TabIndex = 38;
 		this.titleLabel.Text = "About App-Data:";
 		//
 		// bottomLinePanel
 		//
-		this.bottomLinePanel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("ij.BackgroundImage")));
+		this.bottomLinePanel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("bottomLinePanel.BackgroundImage")));
 		this.bottomLinePanel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 		this.bottomLinePanel.Dock = System.Windows.Forms.DockStyle.Bottom;
 		this.bottomLinePanel.Location = new System.Drawing.Point(10, 485);
-		this.bottomLinePanel.Name = "ij";
+		this.bottomLinePanel.Name = "bottomLinePanel";
 		this.bottomLinePanel.Size = new System.Drawing.Size(1298, 5);
 		this.bottomLinePanel.TabIndex = 88;
 		//
@@ -464,21 +464,21 @@ partial class AboutPanel : BaseUserControl
             this.technicalHelpMenuItem,
             this.helpMenuItem});
 		this.linksMenuStrip.Location = new System.Drawing.Point(10, 490);
-		this.linksMenuStrip.Name = "ik";
+		this.linksMenuStrip.Name = "linksMenuStrip";
 		this.linksMenuStrip.Size = new System.Drawing.Size(1298, 24);
 		this.linksMenuStrip.TabIndex = 92;
 		this.linksMenuStrip.Text = "menuStrip1";
 		//
 		// companyMenuItem
 		//
-		this.companyMenuItem.Name = "il";
+		this.companyMenuItem.Name = "companyMenuItem";
 		this.companyMenuItem.Size = new System.Drawing.Size(93, 20);
 		this.companyMenuItem.Text = "FenriVo-AG";
 		this.companyMenuItem.Click += new System.EventHandler(this.OnCompanyMenuClick);
 		//
 		// backupLogMenuItem
 		//
-		this.backupLogMenuItem.Name = "r";
+		this.backupLogMenuItem.Name = "backupLogMenuItem";
 		this.backupLogMenuItem.Size = new System.Drawing.Size(70, 20);
 		this.backupLogMenuItem.Text = "Backuplog";
 		this.backupLogMenuItem.Visible = false;
@@ -486,7 +486,7 @@ partial class AboutPanel : BaseUserControl
 		//
 		// licenceMenuItem
 		//
-		this.licenceMenuItem.Name = "im";
+		this.licenceMenuItem.Name = "licenceMenuItem";
 		this.licenceMenuItem.Size = new System.Drawing.Size(55, 20);
 		this.licenceMenuItem.Text = "Licence";
 		this.licenceMenuItem.Visible = false;
@@ -494,7 +494,7 @@ partial class AboutPanel : BaseUserControl
 		//
 		// linksMenuItem
 		//
-		this.linksMenuItem.Name = "s";
+		this.linksMenuItem.Name = "linksMenuItem";
 		this.linksMenuItem.Size = new System.Drawing.Size(38, 20);
 		this.linksMenuItem.Text = "Links";
 		this.linksMenuItem.Visible = false;
@@ -503,7 +503,7 @@ partial class AboutPanel : BaseUserControl
 		// documentationMenuItem
 		//
 		this.documentationMenuItem.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-		this.documentationMenuItem.Name = "u";
+		this.documentationMenuItem.Name = "documentationMenuItem";
 		this.documentationMenuItem.Size = new System.Drawing.Size(87, 20);
 		this.documentationMenuItem.Text = "Dokumentation";
 		this.documentationMenuItem.Click += new System.EventHandler(this.OnDocumentationMenuClick);
@@ -511,7 +511,7 @@ partial class AboutPanel : BaseUserControl
 		// technicalHelpMenuItem
 		//
 		this.technicalHelpMenuItem.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-		this.technicalHelpMenuItem.Name = "v";
+		this.technicalHelpMenuItem.Name = "technicalHelpMenuItem";
 		this.technicalHelpMenuItem.Size = new System.Drawing.Size(91, 20);
 		this.technicalHelpMenuItem.Text = "Technical-Help";
 		this.technicalHelpMenuItem.Click += new System.EventHandler(this.OnTechnicalHelpMenuClick);
@@ -519,7 +519,7 @@ partial class AboutPanel : BaseUserControl
 		// helpMenuItem
 		//
 		this.helpMenuItem.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-		this.helpMenuItem.Name = "io";
+		this.helpMenuItem.Name = "helpMenuItem";
 		this.helpMenuItem.Size = new System.Drawing.Size(47, 20);
 		this.helpMenuItem.Text = "Help";
 		this.helpMenuItem.Click += new System.EventHandler(this.OnHelpMenuClick);
@@ -528,7 +528,7 @@ partial class AboutPanel : BaseUserControl
 		//
 		this.cancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 		this.cancelButton.Location = new System.Drawing.Point(151, 394);
-		this.cancelButton.Name = "hy";
+		this.cancelButton.Name = "cancelButton";
 		this.cancelButton.Size = new System.Drawing.Size(75, 20);
 		this.cancelButton.TabIndex = 31;
 		this.cancelButton.Text = "Cancel";
@@ -540,7 +540,7 @@ partial class AboutPanel : BaseUserControl
 		this.headerPanel.Controls.Add(this.logoPictureBox);
 		this.headerPanel.Dock = System.Windows.Forms.DockStyle.Top;
 		this.headerPanel.Location = new System.Drawing.Point(0, 0);
-		this.headerPanel.Name = "ig";
+		this.headerPanel.Name = "headerPanel";
 		this.headerPanel.Size = new System.Drawing.Size(1318, 80);
 		this.headerPanel.TabIndex = 31;
 		//
@@ -551,7 +551,7 @@ partial class AboutPanel : BaseUserControl
 		this.logoPictureBox.Dock = System.Windows.Forms.DockStyle.Left;
 		this.logoPictureBox.Image = global::FTF.Properties.Resources.ResourceImage04;
 		this.logoPictureBox.Location = new System.Drawing.Point(0, 0);
-		this.logoPictureBox.Name = "ih";
+		this.logoPictureBox.Name = "logoPictureBox";
 		this.logoPictureBox.Size = new System.Drawing.Size(243, 80);
 		this.logoPictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 		this.logoPictureBox.TabIndex = 0;
@@ -561,11 +561,11 @@ partial class AboutPanel : BaseUserControl
 		// headerLinePanel
 		//
 		this.headerLinePanel.BackColor = System.Drawing.Color.Transparent;
-		this.headerLinePanel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("ii.BackgroundImage")));
+		this.headerLinePanel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("headerLinePanel.BackgroundImage")));
 		this.headerLinePanel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 		this.headerLinePanel.Dock = System.Windows.Forms.DockStyle.Top;
 		this.headerLinePanel.Location = new System.Drawing.Point(0, 80);
-		this.headerLinePanel.Name = "ii";
+		this.headerLinePanel.Name = "headerLinePanel";
 		this.headerLinePanel.Size = new System.Drawing.Size(1318, 5);
 		this.headerLinePanel.TabIndex = 65;
 		//
@@ -581,7 +581,7 @@ partial class AboutPanel : BaseUserControl
 		this.Controls.Add(this.headerLinePanel);
 		this.Controls.Add(this.contentPanel);
 		this.Controls.Add(this.headerPanel);
-		this.Name = "t";
+		this.Name = "AboutPanel";
 		this.Size = new System.Drawing.Size(1318, 604);
 		this.contentPanel.ResumeLayout(false);
 		this.aboutPanel.ResumeLayout(false);

@@ -51,7 +51,7 @@ internal class SettingsDialog : ConfirmationDialog
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
         this.CancelButton = this.ConfirmButton;
         this.ClientSize = new System.Drawing.Size(212, 127);
-        this.Name = "chopperSelectForm";
+        this.Name = "SettingsDialog";
         this.Text = "Form1";
         this.Load += new System.EventHandler(this.SettingsDialog_Load);
         this.ButtonPanel.ResumeLayout(false);

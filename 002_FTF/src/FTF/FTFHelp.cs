@@ -15,7 +15,7 @@ namespace FTF
     {
         public FTFHelp(Form Owner, HelpSection Section)
         {
-            string page = Path.Combine(Globals.AppPath_Relative(), "Help", "index.htm");
+            string page = Path.Combine(Globals.AppPath(), "Help", "index.htm");
             try
             {
                 Process.Start(new ProcessStartInfo(page) { UseShellExecute = true });

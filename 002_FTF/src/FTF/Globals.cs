@@ -12,9 +12,9 @@ namespace FTF
     public static class Globals
     {
         public static StartupFlags StartupFlag;
-        public static String AppPath_Relative()
+        public static String AppPath()
         {
-             // Returns the folder of the executable, not a relative path.
+             // The folder of the executable.
              return System.IO.Path.GetDirectoryName(Application.ExecutablePath);
         }
 

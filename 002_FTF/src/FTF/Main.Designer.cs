@@ -79,7 +79,7 @@ namespace FTF
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxGoPro)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxLogo)).BeginInit();
             this.SuspendLayout();
-            this.imageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("mc.ImageStream")));
+            this.imageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList.ImageStream")));
             this.imageList.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList.Images.SetKeyName(0, "Panel_header.png");
             this.imageList.Images.SetKeyName(1, "3_Arrow_N-icon.png");
@@ -181,7 +181,7 @@ namespace FTF
             this.panelAbout.Controls.Add(this.labelAbout);
             this.panelAbout.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelAbout.Location = new System.Drawing.Point(0, 108);
-            this.panelAbout.Name = "panelUpdates";
+            this.panelAbout.Name = "panelAbout";
             this.panelAbout.Size = new System.Drawing.Size(162, 36);
             this.panelAbout.TabIndex = 4;
             this.labelAbout.BackColor = System.Drawing.Color.Transparent;
@@ -190,7 +190,7 @@ namespace FTF
             this.labelAbout.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelAbout.ForeColor = System.Drawing.Color.White;
             this.labelAbout.Location = new System.Drawing.Point(0, 0);
-            this.labelAbout.Name = "labelUpdates";
+            this.labelAbout.Name = "labelAbout";
             this.labelAbout.Size = new System.Drawing.Size(162, 36);
             this.labelAbout.TabIndex = 2;
             this.labelAbout.Text = "About";
@@ -319,7 +319,7 @@ namespace FTF
             this.timerStartup.Tick += new System.EventHandler(this.timerStartup_Tick);
 
             this.timerBalloon.Interval = 3000;
-            this.timerBalloon.Tick += new System.EventHandler(this.notifyIcon1_Click);
+            this.timerBalloon.Tick += new System.EventHandler(this.timerBalloon_Tick);
 
             this.notifyIcon.BalloonTipIcon = System.Windows.Forms.ToolTipIcon.Info;
             this.notifyIcon.BalloonTipTitle = "Folder To File";

@@ -747,7 +747,7 @@ namespace FTF
             new FTFHelp(this, HelpSection.Contents);
         }
 
-        private void notifyIcon1_Click(object sender, EventArgs e)
+        private void timerBalloon_Tick(object sender, EventArgs e)
         {
             // Paused while the balloon is built so a tick cannot run again midway; re-enabled
             // after.
