@@ -77,7 +77,7 @@ namespace FenriVo.Updater
 
             UpdaterManager updaterManager = new UpdaterManager();
             string LocalFolderPath = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
-            LauncherXML LauncherXML = updaterManager.LoadLauncherXMLFile(System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath));
+            LauncherXML LauncherXML = updaterManager.LoadLauncherXMLFile(LocalFolderPath);
 
             if (LauncherXML != null)
             {
@@ -94,8 +94,6 @@ namespace FenriVo.Updater
 
             if (productVersionInfo.NewVersionExists)
             {
-                List<MessageLine> messageList = new List<MessageLine>();
-
                 string New_Features = "No new features in this update";
                 if (productVersionInfo.NewFeatures.Count != 0)
                 {

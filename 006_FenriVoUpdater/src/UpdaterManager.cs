@@ -96,8 +96,6 @@ namespace FenriVo.Updater
                 noLauncherInfo.NewVersionExists = false;
                 return noLauncherInfo;
             }
-            string UNCXMLVersionPath = LauncherXML.UpdateURL;
-            string ProductName = LauncherXML.ProductName;
 
             ProductVersionInfo productVersionURLInfo = GetProductVersionDetailFromURLXML(LauncherXML.UpdateURL);
             if (productVersionURLInfo == null)

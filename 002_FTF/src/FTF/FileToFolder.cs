@@ -66,14 +66,11 @@ namespace FTF
                 return;
             }
 
-            String SearchPath = Path;
-
-            Boolean DeleteOldFolderAfterFileMove = Settings.Default.Unfolderise_DeleteFolder_cm;
-            GetFileListAndUnFolderise(Searchpath: SearchPath, 
+            GetFileListAndUnFolderise(Searchpath: Path, 
                 Filter: Settings.Default.Unfolderise_UseFilter ? Settings.Default.FileFilter_UnFolderise_cm : "*.*",
                 IncludeSubFolders: Settings.Default.Unfolderise_IncludeSubFolders_cm,
                 DelAllFolders: Settings.Default.Unfolderise_DeleteAllEmptyFolders_cm,
-                DeleteOldFolderAfterFileMove: DeleteOldFolderAfterFileMove, Preview: false, checkedListBox: null);
+                DeleteOldFolderAfterFileMove: Settings.Default.Unfolderise_DeleteFolder_cm, Preview: false, checkedListBox: null);
         }
 
         /// <summary>
@@ -105,11 +102,8 @@ namespace FTF
                 return;
             }
 
-            String SearchPath = Path;
-            Boolean DeleteOldFolderAfterFileMove = DeleteFolders;
-
-            GetFileListAndUnFolderise(Searchpath: SearchPath, Filter: Filter, IncludeSubFolders: IncludeSubFolders,
-                DelAllFolders: DelAllFolders, DeleteOldFolderAfterFileMove: DeleteOldFolderAfterFileMove, Preview: false, checkedListBox: null);
+            GetFileListAndUnFolderise(Searchpath: Path, Filter: Filter, IncludeSubFolders: IncludeSubFolders,
+                DelAllFolders: DelAllFolders, DeleteOldFolderAfterFileMove: DeleteFolders, Preview: false, checkedListBox: null);
         }
 
         /// <summary>
@@ -172,16 +166,14 @@ namespace FTF
                                             CheckedListBox checkedListBox, Boolean Preview,
                                             Boolean DeleteOldFolderAfterFileMove, Boolean DelAllFolders)
         {
-            Boolean preview = Preview;
             FileInfo SingleFileInfo;
             String SingleFileName;
-            String fileWithoutExtension;
             String oldDirectory;
             String newDFile;
             Int32 FindindIdx;
             try
             {
-                if (!preview)
+                if (!Preview)
                 {
                     // The empty message is skipped in preview, so an empty preview shows only an
                     // empty list.
@@ -194,12 +186,10 @@ namespace FTF
                 foreach (String FullFilename in unFolderiseFiles)
                 {
                     SingleFileInfo = new FileInfo(FullFilename);
-                    DirectoryInfo FoldToDirectoryInfo = Directory.GetParent(FullFilename);
 
                     SingleFileName = SingleFileInfo.Name;
                     String FileToBeFolderedFileName = SingleFileInfo.Name;
                     String FileToBeFolderedExtension = SingleFileInfo.Extension;
-                    fileWithoutExtension = Path.GetFileNameWithoutExtension(SingleFileName);
 
                     oldDirectory = Path.GetDirectoryName(FullFilename);
                     newDFile = foldFromDirectory + @"\" + SingleFileName;
@@ -210,7 +200,7 @@ namespace FTF
                         throw new Exception("windows .lnk file type not Supported");
                     }
 
-                    if (preview)
+                    if (Preview)
                     {
                         checkedListBox.Items.Add(newDFile, true);
                     }
@@ -218,7 +208,7 @@ namespace FTF
                     {
                         if (Globals.StartupFlag != FenriVo.AppAdminSetup.StartupFlags.RegisteredForBatOnly || checkedListBox == null)
                         {
-                            Unfolderise_FileRender(preview, FileToBeFolderedFileName, oldDirectory, FullFilename, newDFile, 
+                            Unfolderise_FileRender(Preview, FileToBeFolderedFileName, oldDirectory, FullFilename, newDFile, 
                                                     DeleteOldFolderAfterFileMove);
                         }
                         else
@@ -231,7 +221,7 @@ namespace FTF
                                 && (checkedListBox.GetItemCheckState(FindindIdx) == CheckState.Checked)
                                 )
                             {
-                                if (!Unfolderise_FileRender(preview, FileToBeFolderedFileName, oldDirectory, FullFilename, newDFile, DeleteOldFolderAfterFileMove))
+                                if (!Unfolderise_FileRender(Preview, FileToBeFolderedFileName, oldDirectory, FullFilename, newDFile, DeleteOldFolderAfterFileMove))
                                 {
                                     checkedListBox.SetItemCheckState(FindindIdx, CheckState.Unchecked);
                                 }
@@ -244,7 +234,7 @@ namespace FTF
                 // Folder removal happens only after every file has been moved. Directory.Delete
                 // fails on a folder that still holds anything, so it waits for the search folder
                 // to be empty.
-                if (!preview)
+                if (!Preview)
                 {
                     if (Unfolderise_DeleteOldFolderAfterFolderise(DeleteOldFolderAfterFileMove, searchPath))
                     {
@@ -277,7 +267,7 @@ namespace FTF
             {
                 // In preview the exception is always shown on screen, even under the
                 // RegisteredForBatOnly startup.
-                if ((Globals.StartupFlag != FenriVo.AppAdminSetup.StartupFlags.RegisteredForBatOnly) || (preview == true))
+                if ((Globals.StartupFlag != FenriVo.AppAdminSetup.StartupFlags.RegisteredForBatOnly) || (Preview == true))
                 {
                     StaticMessages.Messages.Error("Unfolderise error!", err.Message);
                 }
@@ -437,7 +427,7 @@ namespace FTF
         /// </summary>
         String[] UniquifyStringArray(ArrayList FilesFound)
         {
-            return FilesFound.Cast<String>().Select(a => a).Distinct().ToArray(); ;
+            return FilesFound.Cast<String>().Distinct().ToArray();
         }
 
         /// <summary>
@@ -501,7 +491,6 @@ namespace FTF
         {
             try
             {
-                Boolean preview = Preview;
                 FileInfo SingleFileInfo;
                 String SingleFileName;
                 String fileWithoutExtension;
@@ -539,18 +528,18 @@ namespace FTF
 
                         {
 
-                            if (preview && (folderised == true))
+                            if (Preview && (folderised == true))
                             {
 
                                 checkedListBox.Items.Add(DirectoryName, true);
 
                             }
-                            else if (preview)
+                            else if (Preview)
                             {
                                 checkedListBox.Items.Add(newDFile, true);
                             }
 
-                            if (!preview) // Render
+                            if (!Preview) // Render
                             {
                                 // Without a list (context menu, command line) every file is moved.
                                 if (Globals.StartupFlag != FenriVo.AppAdminSetup.StartupFlags.RegisteredForBatOnly || checkedListBox == null)
