@@ -69,7 +69,7 @@ internal sealed class XmlFileStore<T> where T : IXMLDataRow<T>
         // an empty list at once. A file that still cannot be read then gives null.
         do
         {
-            Rows = T_Load();
+            Rows = TryLoadRows();
 
             Thread.Sleep(50);
         }
@@ -78,7 +78,7 @@ internal sealed class XmlFileStore<T> where T : IXMLDataRow<T>
         return Rows;
     }
 
-    List<T> T_Load()
+    List<T> TryLoadRows()
     {
         try
         {
