@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.ComponentModel;
 using FenriVo.Messaging;
 using System.Windows.Forms;
